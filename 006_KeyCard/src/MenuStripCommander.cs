@@ -1,0 +1,66 @@
+using System;
+using System.Windows.Forms;
+
+namespace KeyCard
+{
+	/// <summary>
+	/// MenuStripCommander
+	/// </summary>
+	public class MenuStripCommander : Commander
+	{
+		/// <summary>
+		/// Menu-strip item whose Click runs the command and whose Enabled follows it. Its Click
+		/// handler references this commander, so the commander lives as long as the item even
+		/// though Connect keeps no reference.
+		/// </summary>
+		private ToolStripMenuItem m_item;
+
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		/// <param name="item"></param>
+		/// <param name="command"></param>
+		protected MenuStripCommander(ToolStripMenuItem item, Command command) : base(command)
+		{
+			// 受領
+			m_item = item;
+
+			// クリックイベント
+			m_item.Click += new System.EventHandler(HandleUIEvent);
+		}
+
+		/// <summary>
+		/// HandleEnableChangedEvent
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		protected override void HandleEnableChangedEvent(object sender, Command.EnableChangedEventArgs e)
+		{
+			// Enableプロパティ
+			m_item.Enabled = e.IsEnabled;
+		}
+
+		/// <summary>
+		/// HandleUIEvent
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void HandleUIEvent(object sender, System.EventArgs e)
+		{
+			// 処理の実行
+			m_command.Execute();
+		}
+
+		/// <summary>
+		/// Connect
+		/// </summary>
+		/// <param name="item"></param>
+		/// <param name="command"></param>
+		public static void Connect(ToolStripMenuItem item, Command command)
+		{
+			// at construction it connects itself to the Command
+			// we never need to refer to the object again after construction
+			new MenuStripCommander(item, command);
+		}
+	}
+}

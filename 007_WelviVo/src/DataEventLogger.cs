@@ -1,0 +1,23 @@
+using System;
+
+
+namespace WelviVo
+{
+    public class DataEventLogger
+    {
+        public event EventHandler DataChanged;
+
+        /// <summary>
+        /// Nothing happens when no listener is attached.
+        /// </summary>
+        public virtual void OnDataChanged(object sender, System.EventArgs e)
+        {
+            // If DataChanged is not null, then raise the event
+            if (this.DataChanged != null)
+            {
+                // The e argument is ignored and listeners always receive EventArgs.Empty.
+                this.DataChanged(sender, System.EventArgs.Empty);
+            }
+        }
+    }
+}
