@@ -14,7 +14,8 @@ namespace MBComm
     public enum MaxikeyVersion
     {
         First,
-        Second
+        Second,
+        Unknown
     }
     /// <summary>
     /// Single shared manager that owns the serial link and runs a background loop sending queued

@@ -22,7 +22,7 @@ namespace MkSetup2
       {
         // SysNr is left out so it can never be picked. Every other code gets one row, in the order
         // Enum.GetValues returns them.
-        if (code != SysIDCode.SysNr)
+        if (code != SysIDCode.Unknown)
           table.Rows.Add(code, SysID.Name(code));
       }
 

@@ -21,7 +21,7 @@ namespace MkSetup2 {
       get {
       DateTime timestamp = DateTime.Now;
       // The customer code is zero-padded to five digits, so 42 goes into the name as "00042".
-      string saveTo = CommonSettings.SuiteSettings.CyvaRaSetupDir + CyvaRa.CyvaRa.OutgoingFilePrepare(timestamp, BRFunction.P, (int)SystemID, CustomerCode.ToString("00000"), new String(MachineCode), new String(ReaderCode));
+      string saveTo = CommonSettings.SuiteSettings.CyvaRaSetupDir + CyvaRa.CyvaRa.OutgoingFilePrepare(timestamp, BRFunction.fcSetup, (int)SystemID, CustomerCode.ToString("00000"), new String(MachineCode), new String(ReaderCode));
       // With a set name, it is added before the extension: "X.par" with set "A" becomes "X_A.par"
       // in the same directory.
       if(myParSetName != String.Empty) {

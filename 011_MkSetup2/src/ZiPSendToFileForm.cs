@@ -25,7 +25,7 @@ namespace MkSetup2 {
         if(myFile == null) {
           myFile = new ZiPFile();
           myFile.Timestamp = DateTime.Now;
-          myFile.Function = CyvaRa.BRFunction.P;
+          myFile.Function = CyvaRa.BRFunction.fcSetup;
           myFile.CustomerCode = CustomerCode.ToString("00000");
         }
         // These fields are refreshed on every access, so the name and contents follow the current

@@ -174,7 +174,7 @@ namespace FirmwareUpdate
             {
                 switch (e.Status)
                 {
-                    case MaxikeyStatus.NotConnected:
+                    case MaxikeyStatus.NotPresent:
                         this.tslStatus.Text = Stringhe.MAXIKEYNONCONNESSA;
                         this.tsfileonkey.Text = "- -";
                         this.btnWrite.Enabled = false;
@@ -182,8 +182,8 @@ namespace FirmwareUpdate
                         this.btnOpenFile.Enabled = true;
                         this.txtFileToTransfer.Enabled = true;
                         break;
-                    case MaxikeyStatus.StdMode:
-                    case MaxikeyStatus.BlMode:
+                    case MaxikeyStatus.Empty:
+                    case MaxikeyStatus.Data:
                         maxikeyVersion = e.Version;
                         break;
                     default:
@@ -215,7 +215,7 @@ namespace FirmwareUpdate
                         {
                             this.tslStatus.Text = Stringhe.MaxikeyCarica;
                             // The incompatibility note is added only when the status text changes.
-                            if (maxikeyVersion == MaxikeyVersion.ZipV0)
+                            if (maxikeyVersion == MaxikeyVersion.First)
                                 this.tslStatus.Text += ". " + Stringhe.NonCompatibileNorraRio;
                         }
                     }
@@ -226,7 +226,7 @@ namespace FirmwareUpdate
                         if (this.tslStatus.Text != Stringhe.MAXIKEYVUOTA)
                         {
                             this.tslStatus.Text = Stringhe.MAXIKEYVUOTA;
-                            if (maxikeyVersion == MaxikeyVersion.ZipV0)
+                            if (maxikeyVersion == MaxikeyVersion.First)
                                 this.tslStatus.Text += ". " + Stringhe.NonCompatibileNorraRio;
                         }
                     }
@@ -234,7 +234,7 @@ namespace FirmwareUpdate
                     {
                         // A ZipV0 key gets the write button only when the loaded image's
                         // FirmwareID is all zeros; other keys get it whenever a file is loaded.
-                        if (maxikeyVersion != MaxikeyVersion.ZipV0 ||
+                        if (maxikeyVersion != MaxikeyVersion.First ||
                             (FirmwareID[0] == 0 &&
                              FirmwareID[1] == 0 &&
                              FirmwareID[2] == 0 &&
@@ -433,8 +433,8 @@ namespace FirmwareUpdate
                 {
                     int i;
                     DateTime dtOra = DateTime.Now;
-                    string UniqueFilename = CyvaRa.CyvaRa.OutgoingFilePrepare(dtOra, BRFunction.MaxikeyUpdate, SystemID, "00000", "000000", "000000");
-                    UniqueFilename = SuiteSettings.CyvaRaFirmwareDir + Path.GetFileNameWithoutExtension(txtFileToTransfer.Text) + "." + CyvaRa.CyvaRa.FunctionExt[(byte)BRFunction.MaxikeyUpdate];
+                    string UniqueFilename = CyvaRa.CyvaRa.OutgoingFilePrepare(dtOra, BRFunction.fcFirmware, SystemID, "00000", "000000", "000000");
+                    UniqueFilename = SuiteSettings.CyvaRaFirmwareDir + Path.GetFileNameWithoutExtension(txtFileToTransfer.Text) + "." + CyvaRa.CyvaRa.FunctionExt[(byte)BRFunction.fcFirmware];
                     // File layout: the 7-byte FirmwareID, then one 262-byte record per page.
                     // Example: 3 pages give 7 + 3 × 262 = 793 bytes.
                     Queue<byte> NewData = new Queue<byte>();

@@ -3083,7 +3083,7 @@ namespace Statistics
                         {
                             // Same data including the trailer: the user decides. Declining deletes
                             // the source file.
-                            case FileCompare.SameBodyAndTrailer:
+                            case FileCompare.fcSameBody:
                                 DialogResult dr = MessageBox.Show(Stringhe.UnFileConGliStessiDatiEStatoPrecedentementeImportato + "."
                                     + Environment.NewLine + Stringhe.IlSeguenteFile + Environment.NewLine + "- " + sourceFile + Environment.NewLine
                                     + Stringhe.VerraSalvatoConIlSeguenteNome + Environment.NewLine + "- " + evaTmpFile + Environment.NewLine
@@ -3104,7 +3104,7 @@ namespace Statistics
 
                             // Same codes, date and time but different content: the import goes on
                             // under the new name after a notice.
-                            case FileCompare.SameBody:
+                            case FileCompare.fcDiffBody:
                                 MessageBox.Show(Stringhe.UnFileConGliStessiCodiciDataEdOraEStatoPrecedentementeImportato + "."
                                     + Environment.NewLine + Stringhe.IlSeguenteFile + Environment.NewLine + "- " + sourceFile + Environment.NewLine
                                     + Stringhe.VerraSalvatoConIlSeguenteNome + Environment.NewLine + "- " + evaTmpFile,

@@ -418,24 +418,24 @@ namespace QUAVIVEL.UI
                 of.FileName = "Folder selection";
                 switch (Function)
                 {
-                    case BRFunction.InventoryAll:
-                    case BRFunction.InventoryPeriod:
-                    case BRFunction.MaxiboxAll:
+                    case BRFunction.fcAuditCL:
+                    case BRFunction.fcAuditDA:
+                    case BRFunction.fcAuditBR:
                         of.Filter = "BluRed audit (*.caa, *.daa, *.bra)|*.caa;*.daa;*.bra";
                         // Stored folders end in a backslash, so GetDirectoryName returns the
                         // folder itself. For example "C:\a\Audit\" gives "C:\a\Audit". Without the
                         // trailing backslash it would give the parent "C:\a".
                         path = Path.GetDirectoryName(SuiteSettings.CyvaRaAuditDir);
                         break;
-                    case BRFunction.MaxiboxSingle:
+                    case BRFunction.fcMaxibox:
                         of.Filter = "BluRed maxibox (*.cam)|*.cam";
                         path = Path.GetDirectoryName(SuiteSettings.CyvaRaMaxiboxDir);
                         break;
-                    case BRFunction.Setup:
+                    case BRFunction.fcSetup:
                         of.Filter = "BluRed Setup (*.cas)|*.cas";
                         path = Path.GetDirectoryName(SuiteSettings.CyvaRaSetupDir);
                         break;
-                    case BRFunction.Firmware:
+                    case BRFunction.fcFirmware:
                         of.Filter = "BluRed firmware (*.cau)|*.cau";
                         path = Path.GetDirectoryName(SuiteSettings.CyvaRaFirmwareDir);
                         break;
@@ -451,26 +451,26 @@ namespace QUAVIVEL.UI
         }
         private void btnAuditPath_Click(object sender, EventArgs e)
         {
-            String folder = FolderSelect(BRFunction.InventoryAll);
+            String folder = FolderSelect(BRFunction.fcAuditCL);
             // An empty string means the dialog was cancelled, so the current path is kept.
             if (folder != String.Empty) txtCyvaRaAuditPath.Text = folder;
         }
 
         private void btnMaxiboxPath_Click(object sender, EventArgs e)
         {
-            String folder = FolderSelect(BRFunction.MaxiboxSingle);
+            String folder = FolderSelect(BRFunction.fcMaxibox);
             if (folder != String.Empty) txtCyvaRaMaxiboxPath.Text = folder;
         }
 
         private void btnSetupPath_Click(object sender, EventArgs e)
         {
-            String folder = FolderSelect(BRFunction.Setup);
+            String folder = FolderSelect(BRFunction.fcSetup);
             if (folder != String.Empty) txtCyvaRaSetupPath.Text = folder;
         }
 
         private void btnFirmwarePath_Click(object sender, EventArgs e)
         {
-            String folder = FolderSelect(BRFunction.Firmware);
+            String folder = FolderSelect(BRFunction.fcFirmware);
             if (folder != String.Empty) txtCyvaRaFirmwarePath.Text = folder;
         }
 #endregion

@@ -340,7 +340,7 @@ namespace QUAVIVEL.UI
             {
                 closeMyPcInterface();
 
-                FirmwareUpdate.FirmwareUpdate frm = new FirmwareUpdate.FirmwareUpdate(FirmwareUpdate.FirmwareUpdate.Mode.MK);
+                FirmwareUpdate.FirmwareUpdate frm = new FirmwareUpdate.FirmwareUpdate(FirmwareUpdate.FirmwareUpdate.Mode.fuMaxiKey);
                 frm.MdiParent = this;
                 frm.FormClosing += new FormClosingEventHandler(formCloseManager);
                 frm.Move += new EventHandler(Form_Moving);
@@ -389,7 +389,7 @@ namespace QUAVIVEL.UI
             {
                 closeMyPcInterface();
 
-                FirmwareUpdate.FirmwareUpdate frm = new FirmwareUpdate.FirmwareUpdate(FirmwareUpdate.FirmwareUpdate.Mode.CyvaRa);
+                FirmwareUpdate.FirmwareUpdate frm = new FirmwareUpdate.FirmwareUpdate(FirmwareUpdate.FirmwareUpdate.Mode.fuCyvaRa);
                 frm.MdiParent = this;
                 frm.FormClosing += new FormClosingEventHandler(formCloseManager);
                 frm.Move += new EventHandler(Form_Moving);

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using System.Reflection;
 using System.IO;
 using System.Xml;
-using QUAVIVEL.Language;
+using QUAVIVEL.EvaLanguage;
 
 namespace QUAVIVEL.Eva
 {

@@ -1,4 +1,4 @@
-namespace QUAVIVEL.Language
+namespace QUAVIVEL.EvaLanguage
 {
    using System;
    

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Installs what a clean Debian machine lacks to build, run and test the suite.
+set -e
+pkgs="mono-complete libgdiplus xvfb xauth firebird3.0-server-core firebird3.0-utils libfbclient2"
+missing=""
+for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
+if [ -n "$missing" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
+fi
+# FirebirdClient's embedded mode loads "fbembed": let it resolve to Firebird 3's client library.
+fbclient=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
+[ -e /usr/lib/libfbembed.so ] || ln -s "$fbclient" /usr/lib/libfbembed.so
