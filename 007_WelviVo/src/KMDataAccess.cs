@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.ComponentModel;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 
 namespace WelviVo
 {
@@ -558,7 +558,7 @@ namespace WelviVo
                 }
                 else
                 {
-                    items = (Int32)cmd.ExecuteScalar();
+                    items = Convert.ToInt32(cmd.ExecuteScalar());
                 }
             }
             catch 
@@ -693,7 +693,7 @@ namespace WelviVo
                     // These fields are filled from the arguments, not from the query.
                     result.NumeroChiave = keyNumber.ToString();
                     result.CodiceCliente = customerCode.ToString();
-                    result.CodiceCliente = departmentCode.ToString();
+                    result.CodiceReparto = departmentCode.ToString();
                     myReader.Close();
                     myFbConnection.Close();
                     return true;
@@ -829,27 +829,27 @@ namespace WelviVo
         }
 
         private System.ComponentModel.IContainer components;
-        private FirebirdSql.Data.Firebird.FbConnection myFbConnection;
-        private FirebirdSql.Data.Firebird.FbCommand cmdUpdateUser;
-        private FirebirdSql.Data.Firebird.FbDataAdapter daClienti;
-        private FirebirdSql.Data.Firebird.FbCommand cmdDeleteCustomer;
-        private FirebirdSql.Data.Firebird.FbCommand cmdInsertCustomer;
-        private FirebirdSql.Data.Firebird.FbCommand cmdSelectCustomer;
-        private FirebirdSql.Data.Firebird.FbCommand cmdUpdateCustomer;
-        private FirebirdSql.Data.Firebird.FbDataAdapter daReparti;
-        private FirebirdSql.Data.Firebird.FbCommand cmdDeleteDepartment;
-        private FirebirdSql.Data.Firebird.FbCommand cmdInsertDepartment;
-        private FirebirdSql.Data.Firebird.FbCommand cmdSelectDepartment;
-        private FirebirdSql.Data.Firebird.FbCommand cmdUpdateDepartment;
-        private FirebirdSql.Data.Firebird.FbDataAdapter daUtenti;
-        private FirebirdSql.Data.Firebird.FbCommand cmdUserDelete;
-        private FirebirdSql.Data.Firebird.FbCommand fbCommand11;
-        private FirebirdSql.Data.Firebird.FbCommand cmdSelectUtenti;
-        private FirebirdSql.Data.Firebird.FbCommand cmdInsertUser;
-        private FirebirdSql.Data.Firebird.FbCommand myCommand;
-        private FirebirdSql.Data.Firebird.FbCommand fbCommand17;
-        private FirebirdSql.Data.Firebird.FbCommand fbCommand21;
-        private FirebirdSql.Data.Firebird.FbCommand fbCommand18;
+        private FirebirdSql.Data.FirebirdClient.FbConnection myFbConnection;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdUpdateUser;
+        private FirebirdSql.Data.FirebirdClient.FbDataAdapter daClienti;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdDeleteCustomer;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdInsertCustomer;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdSelectCustomer;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdUpdateCustomer;
+        private FirebirdSql.Data.FirebirdClient.FbDataAdapter daReparti;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdDeleteDepartment;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdInsertDepartment;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdSelectDepartment;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdUpdateDepartment;
+        private FirebirdSql.Data.FirebirdClient.FbDataAdapter daUtenti;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdUserDelete;
+        private FirebirdSql.Data.FirebirdClient.FbCommand fbCommand11;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdSelectUtenti;
+        private FirebirdSql.Data.FirebirdClient.FbCommand cmdInsertUser;
+        private FirebirdSql.Data.FirebirdClient.FbCommand myCommand;
+        private FirebirdSql.Data.FirebirdClient.FbCommand fbCommand17;
+        private FirebirdSql.Data.FirebirdClient.FbCommand fbCommand21;
+        private FirebirdSql.Data.FirebirdClient.FbCommand fbCommand18;
 
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
@@ -857,27 +857,27 @@ namespace WelviVo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KMDataAccess));
-            this.myFbConnection = new FirebirdSql.Data.Firebird.FbConnection();
-            this.cmdUpdateUser = new FirebirdSql.Data.Firebird.FbCommand();
-            this.daClienti = new FirebirdSql.Data.Firebird.FbDataAdapter();
-            this.cmdDeleteCustomer = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdInsertCustomer = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdSelectCustomer = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdUpdateCustomer = new FirebirdSql.Data.Firebird.FbCommand();
-            this.daReparti = new FirebirdSql.Data.Firebird.FbDataAdapter();
-            this.cmdDeleteDepartment = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdInsertDepartment = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdSelectDepartment = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdUpdateDepartment = new FirebirdSql.Data.Firebird.FbCommand();
-            this.daUtenti = new FirebirdSql.Data.Firebird.FbDataAdapter();
-            this.cmdUserDelete = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdInsertUser = new FirebirdSql.Data.Firebird.FbCommand();
-            this.cmdSelectUtenti = new FirebirdSql.Data.Firebird.FbCommand();
-            this.fbCommand11 = new FirebirdSql.Data.Firebird.FbCommand();
-            this.myCommand = new FirebirdSql.Data.Firebird.FbCommand();
-            this.fbCommand17 = new FirebirdSql.Data.Firebird.FbCommand();
-            this.fbCommand21 = new FirebirdSql.Data.Firebird.FbCommand();
-            this.fbCommand18 = new FirebirdSql.Data.Firebird.FbCommand();
+            this.myFbConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            this.cmdUpdateUser = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.daClienti = new FirebirdSql.Data.FirebirdClient.FbDataAdapter();
+            this.cmdDeleteCustomer = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdInsertCustomer = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdSelectCustomer = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdUpdateCustomer = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.daReparti = new FirebirdSql.Data.FirebirdClient.FbDataAdapter();
+            this.cmdDeleteDepartment = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdInsertDepartment = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdSelectDepartment = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdUpdateDepartment = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.daUtenti = new FirebirdSql.Data.FirebirdClient.FbDataAdapter();
+            this.cmdUserDelete = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdInsertUser = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.cmdSelectUtenti = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.fbCommand11 = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.fbCommand17 = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.fbCommand21 = new FirebirdSql.Data.FirebirdClient.FbCommand();
+            this.fbCommand18 = new FirebirdSql.Data.FirebirdClient.FbCommand();
             // 
             // myFbConnection
             // 
@@ -899,15 +899,15 @@ namespace WelviVo
             // 
             this.cmdDeleteCustomer.CommandText = "DELETE FROM CLIENTI WHERE CODICE_CLIENTE = ?";
             this.cmdDeleteCustomer.Connection = this.myFbConnection;
-            this.cmdDeleteCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.Firebird.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, null));
+            this.cmdDeleteCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, null));
             // 
             // cmdInsertCustomer
             // 
             this.cmdInsertCustomer.CommandText = "INSERT INTO \"CLIENTI\" (\"CODICE_CLIENTE\",\"NOME_CLIENTE\",\"INDIRIZZO\") VALUES (?,?,?)";
             this.cmdInsertCustomer.Connection = this.myFbConnection;
-            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.Firebird.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@NOME_CLIENTE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@INDIRIZZO", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
+            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@NOME_CLIENTE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdInsertCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@INDIRIZZO", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
             // 
             // cmdSelectCustomer
             // 
@@ -918,12 +918,12 @@ namespace WelviVo
             // 
             this.cmdUpdateCustomer.CommandText = resources.GetString("cmdUpdateCustomer.CommandText");
             this.cmdUpdateCustomer.Connection = this.myFbConnection;
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, null));
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Current, null));
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Current, null));
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p4", FirebirdSql.Data.Firebird.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p5", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p6", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Current, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Current, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p4", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 4, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p5", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateCustomer.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p6", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
             // 
             // daReparti
             // 
@@ -938,18 +938,18 @@ namespace WelviVo
                 "2) AND ((\"DESCRIZIONE\" IS NULL AND COALESCE(@p3, CAST(NULL AS VARCHAR(80))) IS N" +
                 "ULL) OR (\"DESCRIZIONE\" = @p3)))";
             this.cmdDeleteDepartment.Connection = this.myFbConnection;
-            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
-            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Original, null));
+            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
+            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdDeleteDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Original, null));
             // 
             // cmdInsertDepartment
             // 
             this.cmdInsertDepartment.CommandText = "INSERT INTO \"REPARTI\" (\"CODICE_REPARTO\",\"CODICE_CLIENTE\",\"DESCRIZIONE\") VALUES (@" +
                 "p1,@p2,@p3)";
             this.cmdInsertDepartment.Connection = this.myFbConnection;
-            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, "CODICE_REPARTO"));
-            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, "CODICE_CLIENTE"));
-            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Current, null));
+            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, "CODICE_REPARTO"));
+            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, "CODICE_CLIENTE"));
+            this.cmdInsertDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Current, null));
             // 
             // cmdSelectDepartment
             // 
@@ -960,12 +960,12 @@ namespace WelviVo
             // 
             this.cmdUpdateDepartment.CommandText = resources.GetString("cmdUpdateDepartment.CommandText");
             this.cmdUpdateDepartment.Connection = this.myFbConnection;
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, "CODICE_REPARTO"));
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, "CODICE_CLIENTE"));
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Current, null));
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p4", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p5", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p6", FirebirdSql.Data.Firebird.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, "CODICE_REPARTO"));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, "CODICE_CLIENTE"));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Current, null));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p4", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p5", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.cmdUpdateDepartment.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p6", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 80, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DESCRIZIONE", System.Data.DataRowVersion.Original, null));
             // 
             // daUtenti
             // 
@@ -978,26 +978,26 @@ namespace WelviVo
             // 
             this.cmdUserDelete.CommandText = "DELETE FROM UTENTI WHERE ID = ?";
             this.cmdUserDelete.Connection = this.myFbConnection;
-            this.cmdUserDelete.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@ID", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Current, null));
+            this.cmdUserDelete.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@ID", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Current, null));
             // 
             // cmdInsertUser
             // 
             this.cmdInsertUser.CommandText = resources.GetString("cmdInsertUser.CommandText");
             this.cmdInsertUser.Connection = this.myFbConnection;
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@COGNOME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "COGNOME", System.Data.DataRowVersion.Current, null));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@NOME", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOME", System.Data.DataRowVersion.Current, null));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@NUMERO_CHIAVE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NUMERO_CHIAVE", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@CODICE_REPARTO", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@TELEFONO", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TELEFONO", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@ID", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@MAIL", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MAIL", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@NOTE", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@DATA_CHIAVE", FirebirdSql.Data.Firebird.FbDbType.Date, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DATA_CHIAVE", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@INDIRIZZO", FirebirdSql.Data.Firebird.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@STATO_CHIAVE", FirebirdSql.Data.Firebird.FbDbType.SmallInt, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "STATO_CHIAVE", System.Data.DataRowVersion.Current, ""));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@LIVELLO_SCONTO", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "LIVELLO_SCONTO", System.Data.DataRowVersion.Current, null));
-            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@BL", FirebirdSql.Data.Firebird.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "BL", System.Data.DataRowVersion.Current, null));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@COGNOME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "COGNOME", System.Data.DataRowVersion.Current, null));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@NOME", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOME", System.Data.DataRowVersion.Current, null));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@NUMERO_CHIAVE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NUMERO_CHIAVE", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@CODICE_CLIENTE", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@CODICE_REPARTO", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@TELEFONO", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "TELEFONO", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@MAIL", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "MAIL", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@NOTE", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@DATA_CHIAVE", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DATA_CHIAVE", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@INDIRIZZO", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@STATO_CHIAVE", FirebirdSql.Data.FirebirdClient.FbDbType.SmallInt, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "STATO_CHIAVE", System.Data.DataRowVersion.Current, ""));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@LIVELLO_SCONTO", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "LIVELLO_SCONTO", System.Data.DataRowVersion.Current, null));
+            this.cmdInsertUser.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@BL", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "BL", System.Data.DataRowVersion.Current, null));
             // 
             // cmdSelectUtenti
             // 
@@ -1012,25 +1012,25 @@ namespace WelviVo
             // 
             this.fbCommand17.CommandText = resources.GetString("fbCommand17.CommandText");
             this.fbCommand17.Connection = this.myFbConnection;
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID_UTENTE", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "COGNOME", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p4", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "TELEFONO", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p5", FirebirdSql.Data.Firebird.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "MAIL", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p6", FirebirdSql.Data.Firebird.FbDbType.VarChar, 200, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
-            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p7", FirebirdSql.Data.Firebird.FbDbType.VarChar, 200, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID_UTENTE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOME", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "COGNOME", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p4", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "TELEFONO", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p5", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "MAIL", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p6", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 200, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "INDIRIZZO", System.Data.DataRowVersion.Original, null));
+            this.fbCommand17.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p7", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 200, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
             // 
             // fbCommand21
             // 
             this.fbCommand21.CommandText = resources.GetString("fbCommand21.CommandText");
             this.fbCommand21.Connection = this.myFbConnection;
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p1", FirebirdSql.Data.Firebird.FbDbType.Numeric, 8, System.Data.ParameterDirection.Input, false, ((byte)(14)), ((byte)(0)), "ID_CHIAVE", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p2", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NUMERO_CHIAVE", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p3", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p4", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p5", FirebirdSql.Data.Firebird.FbDbType.SmallInt, 2, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "STATUS", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p6", FirebirdSql.Data.Firebird.FbDbType.TimeStamp, 8, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DATA", System.Data.DataRowVersion.Original, null));
-            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.Firebird.FbParameter("@p7", FirebirdSql.Data.Firebird.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID_UTENTE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p1", FirebirdSql.Data.FirebirdClient.FbDbType.Numeric, 8, System.Data.ParameterDirection.Input, false, ((byte)(14)), ((byte)(0)), "ID_CHIAVE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p2", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NUMERO_CHIAVE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p3", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_CLIENTE", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p4", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CODICE_REPARTO", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p5", FirebirdSql.Data.FirebirdClient.FbDbType.SmallInt, 2, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "STATUS", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p6", FirebirdSql.Data.FirebirdClient.FbDbType.TimeStamp, 8, System.Data.ParameterDirection.Input, true, ((byte)(0)), ((byte)(0)), "DATA", System.Data.DataRowVersion.Original, null));
+            this.fbCommand21.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("@p7", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID_UTENTE", System.Data.DataRowVersion.Original, null));
 
         }
         #endregion

@@ -8,8 +8,6 @@ namespace JalveLin {
         ///</summary>
         public partial class peripheralRow : global::System.Data.DataRow {
             
-            private peripheralDataTable tableperipheral;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public eventRow eventRow {
                 get {

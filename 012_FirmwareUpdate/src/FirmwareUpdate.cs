@@ -316,7 +316,8 @@ namespace FirmwareUpdate
             else
             {
                 string FileName = obj as string;
-                LoadFileIntoMemory(FileName);
+                if (!LoadFileIntoMemory(FileName))
+                    return;
                 var enumerator = memory.GetEnumerator();
                 enumerator.MoveNext();
                 // kvp becomes the first page, which WriteFileOnMaxiKey sends first; with an empty

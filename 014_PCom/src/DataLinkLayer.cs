@@ -242,7 +242,7 @@ namespace PCom
                     myPort.WriteTimeout = 3000;
                     myPort.ReadTimeout = 5000;
                     myPort.DataBits = 8;
-                    myPort.ReceivedBytesThreshold = 1;
+                    try { myPort.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { } // Mono
 
 
                     incomingData = new byte[MAX_LENGTH];
@@ -338,6 +338,9 @@ namespace PCom
                 try
                 {
                     myPort.Open();
+                    // Mono never raises DataReceived: poll the handler while the port is open.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        new Thread(delegate() { while (myPort.IsOpen) { myPort_DataReceived(myPort, null); Thread.Sleep(10); } }) { IsBackground = true }.Start();
                     return true;
                 }
 

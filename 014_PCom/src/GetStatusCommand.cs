@@ -4,11 +4,11 @@ using System.Text;
 namespace PCom
 {
     /// <summary>
-    /// Polls the reader's state; a reply shorter than 8 bytes marks the command as failed.
+    /// Polls the reader's state; a reply shorter than 19 bytes (14 status bytes) marks the command as failed.
     /// </summary>
     class GetStatusCommand : Command
     {
-        private const int RESPONSE_LENGTH = 8;
+        private const int RESPONSE_LENGTH = 19;
         internal GetStatusCommand()
             : base()
         {

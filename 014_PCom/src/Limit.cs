@@ -97,9 +97,7 @@ namespace PCom
         /// <param name="StartIndex">startindex that points to the first readable byte</param>
         internal Limit(byte[] data, int StartIndex)
         {
-            // The fields are filled only when the whole array is exactly 6 bytes; any other length
-            // leaves every field at 0.
-            if (data.Length == LIMIT_SIZE)
+            if (data.Length >= StartIndex + LIMIT_SIZE)
             {
                 // Each byte holds two limits, high nibble first; for example, 0x91 gives Limit_1 =
                 // 9 and Limit_2 = 1.

@@ -35,8 +35,8 @@ namespace PCom
         /// <param name="b"></param>
         /// <param name="StartIndex"></param>
         internal MifareUID(byte[] b, int StartIndex)
-            : this(b)
-        { }
+            : this()
+        { System.Array.Copy(b, StartIndex, m_MifareUID, 0, MifareUID_length); }
 
 
         public int Length { get { return MifareUID_length; } }

@@ -25,6 +25,17 @@ namespace PCom
 		KeyMifare = 3
 	}
 
+	/// <summary>
+	/// Codes of the commands that carry no literal code of their own.
+	/// </summary>
+	internal enum bCodes : byte
+	{
+		COMMAND_GET_STATUS_MYFARE = 0xB2,
+		COMMAND_INC_CREITS = 0xD3,
+		COMMAND_SET_LIGHT = 0xA2,
+		COMMAND_SET_PASSWORD_PCF = 0xA3
+	}
+
 
 	/// <summary>
 	/// When a card with information is detected, the information contained within it is compared with PCom registers;
@@ -40,6 +51,19 @@ namespace PCom
 		PreviousCode = 0x02,
 		/// <summary> Codes do not match PCom codes. </summary>
 		WrongCode = 0x03
+	}
+
+	/// <summary>
+	/// Command codes; the others are literal in their commands (0x90, 0xA0, 0xA6, 0xD0, 0xD5, 0xD6, 0xE0, 0xE1, 0xF1).
+	/// </summary>
+	internal enum CommandCode : byte
+	{
+		GET_STATUS = 0xB0,
+		GET_VERSION = 0xB1,
+		SET_CONTRAST = 0xA1,
+		READ_KEY = 0xD1,
+		DEC_CREDIT = 0xD2,
+		RECOVER_OPERATOR_ID = 0xF2
 	}
 
 	/// <summary>

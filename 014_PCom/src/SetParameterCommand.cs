@@ -61,10 +61,8 @@ namespace PCom
                 case ResponseByte.NOT_EXE:
                     this.m_Completed = true;
                     CommandManager.ParameterSet = false;
-                    // Here the error code is read from the third byte, unlike the write commands,
-                    // which use the fourth.
                     if (response.Length >= 4)
-                        PCom.CommandManager.GetInstance().OnErrorReceived(new ErrorEventArgs((ErrorByteValue)response[2]));
+                        PCom.CommandManager.GetInstance().OnErrorReceived(new ErrorEventArgs((ErrorByteValue)response[ERROR_BYTE_POS]));
                     else
                         this.Error();
                     break;

@@ -21,7 +21,7 @@ namespace PCom
         public const ushort PromoMaxDiscount = 32767;
 
         private const int MTBASE_SIZE = 14;
-        private const int MTEXTRA_SIZE = 44;
+        private const int MTEXTRA_SIZE = 53;
 
         private MediaTypeValue m_mediaType;
         private uint m_keynumber;
