@@ -1,6 +1,7 @@
 #!/bin/bash
 # Installs what a clean Debian machine lacks to build, run and test the suite.
 set -e
+cd "$(dirname "$0")"
 pkgs="mono-complete libgdiplus xvfb xauth firebird3.0-server-core firebird3.0-utils libfbclient2"
 missing=""
 for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
@@ -11,3 +12,5 @@ fi
 # FirebirdClient's embedded mode loads "fbembed": let it resolve to Firebird 3's client library.
 fbclient=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
 [ -e /usr/lib/libfbembed.so ] || ln -s "$fbclient" /usr/lib/libfbembed.so
+# The serial cable stand-in: lets Mono open a pseudo-terminal as a serial port (stubs/SerialCable).
+gcc -shared -fPIC -o stubs/SerialCable/libserialcable.so stubs/SerialCable/serialcable.c -ldl

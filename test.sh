@@ -6,7 +6,7 @@ bash setup.sh
 dotnet build tests/Suite.Tests/Suite.Tests.csproj -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-MONO_IOMAP=all xvfb-run -a mono --debug "$runner" tests/Suite.Tests/bin/Debug/net48/Suite.Tests.dll -noshadow -parallel none | tee /tmp/suite-tests.log
+LD_PRELOAD=$PWD/stubs/SerialCable/libserialcable.so MONO_IOMAP=all xvfb-run -a mono --debug "$runner" tests/Suite.Tests/bin/Debug/net48/Suite.Tests.dll -noshadow -parallel none | tee /tmp/suite-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/suite-tests.log | tail -n 1)

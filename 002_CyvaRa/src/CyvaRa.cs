@@ -127,7 +127,7 @@ namespace CyvaRa
 
             try
             {
-                if (Path.GetExtension(file) == ".cam")
+                if (Path.GetExtension(file) == ".cam" || Path.GetExtension(file) == ".cas" || Path.GetExtension(file) == ".cau")
                 {
                     FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read);
                     BinaryReader r = new BinaryReader(fs);

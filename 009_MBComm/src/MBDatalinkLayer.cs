@@ -185,6 +185,9 @@ namespace MBComm
                 if (!myPort.IsOpen)
                 {
                     myPort.Open();
+                    // Mono never raises DataReceived: poll the handler while the port is open.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        new Thread(delegate() { while (myPort.IsOpen) { if (myPort.BytesToRead > 0) p_DataReceived(myPort, null); Thread.Sleep(10); } }) { IsBackground = true }.Start();
                 }
                 myPort.BaudRate = 9600;
                 byte[] sbr = new byte[] { SBR, BR2 };
@@ -224,6 +227,8 @@ namespace MBComm
             }
             catch
             {
+                // A port that fails to open is retried after the negotiation timeout.
+                Thread.Sleep(2000);
             }
         }
 

@@ -416,6 +416,29 @@ namespace JalveLin
         P_BT_DdcmpFlash = 0xb7,
         P_IR_DdcmpAudit = 0xb8,
         P_IR_DdcmpConfig = 0xb9,
+		KEY_OPEN = 0x0E,
+		NUMKEY = 0x0F,
+		KEY_3 = 0x1D,
+		CHIP_CARD = 0x1E,
+		TOTAL_CR = 0xC0,
+		TOTAL_NCR = 0xC1,
+		TOTAL_CR_COINSLEVELSENSOR = 0xC2,
+		TOTAL_NCR_COINSLEVELSENSOR = 0xC3,
+		TOTAL_CR_BANKNSLEVELENSOR = 0xC4,
+		TOTAL_NCR_BANKNSLEVELENSOR = 0xC5,
+		TOTAL_CORR_COINS = 0xC6,
+		TOTAL_CORR_BANKN = 0xC7,
+		TOTAL_NUMKEY = 0xC8,
+		TOTAL_CR_EWALLET = 0xC9,
+		TOTAL_CR_EWALLET_ADMISSION = 0xCA,
+		VEN = 0xD0,
+		CRED = 0xD1,
+		ST = 0xD2,
+		IMP = 0xD3,
+		ND_OR = 0xD4,
+		ND_OR_ASP = 0xD5,
+		ND_OR_ANN = 0xD6,
+		INIT_XDATA = 0xD7,
 		/// <summary>
 		/// Codice dell'evento di Keep-Alive 1057
 		/// </summary>
@@ -451,4 +474,37 @@ namespace JalveLin
 		E18 = 0x12,
 	}
 	#endregion
+
+	public enum EventResults : int
+	{
+		R_CASH = 0x20,
+		R_DISCOUNT = 0x21,
+		R_DISCOUNT_CC = 0x22,
+		R_MIXEDCASH_DISCOUNT_CC = 0x23
+	}
+
+	public enum SystemCode : int
+	{
+		S_MIDAS = 60
+	}
+
+	public enum myMBEventTypes : short
+	{
+		ModelloLay = 1,
+		UtENabNeg = 2,
+		UtEnabPos = 3,
+		StatoGiroConto = 4
+	}
+
+	public enum myMBEventResultCodes : short
+	{
+		Operazione = 1,
+		VerificaKeyFatalError = 2,
+		VerificaKeyOk = 3
+	}
+
+	public enum myMBEVentFamily : short
+	{
+		CompletaCredito = 1
+	}
 }

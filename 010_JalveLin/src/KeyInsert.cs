@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using FirebirdSql.Data.FirebirdClient;
-using BraroNia.Settings;
-using BraroNia;
 using CommonSettings;
 
 namespace JalveLin
@@ -13,7 +11,7 @@ namespace JalveLin
 	/// A key-insertion event, filled either from a raw device packet or from a pair of database
 	/// rows.
 	/// </summary>
-	internal class KeyInsert : BraroNia.Event
+	internal class KeyInsert : JalveLin.Event
 	{
 		#region MEMBER
 		private Nullable<int>	m_keyNumber;

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;     //Per i campi StructLayout
 using CommonSettings;
 using System.Data.OleDb;
 using FirebirdSql.Data.FirebirdClient;
-using JalveLin.MB;
 
 namespace JalveLin
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using PCom;
 using JalveLin.DatasetMaxiBoxTableAdapters;
 using FirebirdSql.Data.FirebirdClient;
-using language;
+using Language;
 
 namespace JalveLin
 {
@@ -73,7 +73,7 @@ namespace JalveLin
         void ImportTransactions(int ID_Audit, EventZip tmp)
         {
             int ID_Event; //memorizza l'ID dell'evento
-            switch (CheckEventType(tmp.EventType))
+            switch (CheckEventType((byte)tmp.EventType))
             {
                 case TableType.EventKeySale:
                     

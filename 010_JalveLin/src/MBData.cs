@@ -461,13 +461,13 @@ namespace JalveLin
       // ASCII encoding turns any non-ASCII character in the script into '?'.
       MemoryStream ms = new MemoryStream(aser.GetBytes(str));
       TextReader tr = new StreamReader(ms);
-      FbScript fbs = new FbScript(tr);
+      FbScript fbs = new FbScript(tr.ReadToEnd());
       fbs.Parse();
       FbBatchExecution fbe = new FbBatchExecution(fbMizipsuiteConnection);
       // Each statement parsed from the script runs as one batch on the main connection.
-      foreach (string fbscomm in fbs.Results)
+      foreach (FbStatement fbscomm in fbs.Results)
       {
-        fbe.SqlStatements.Add(fbscomm);
+        fbe.Statements.Add(fbscomm);
       }
       fbe.Execute();
 

@@ -82,9 +82,7 @@ namespace JalveLin
                 switch (filter.FtHour)
                 {
                     case FilterType.ftSingle:
-                        // The single-hour clause reads its time from StartDate, not from
-                        // StartHour.
-                        clauses.Enqueue(string.Format(" \"time\" = '{0}'", filter.StartDate.ToString("H:m:s")));
+                        clauses.Enqueue(string.Format(" \"time\" = '{0}'", filter.StartHour.ToString("H:m:s")));
                         break;
                     case FilterType.ftRange:
                         clauses.Enqueue(string.Format(" \"time\" between '{0}' and '{1}'", filter.StartHour.ToString("H:m:s"), filter.FinalHour.ToString("H:m:s")));
@@ -124,9 +122,9 @@ namespace JalveLin
                         {
                             // Key events also match their counterpart 0x90 higher; the bitmap
                             // grows past 256 if needed.
-                            if (i + 0x90 > ba.Length)
+                            if (i + 0x90 >= ba.Length - 1)
                             {
-                                ba.Length = i + 0x90 + 1;
+                                ba.Length = i + 0x90 + 2;
                             }
                             ba.Set(i, true);
                             ba.Set(i + 0x90, true);
@@ -153,9 +151,9 @@ namespace JalveLin
                         }
                         else
                         {
-                            if (i > ba.Length)
+                            if (i >= ba.Length - 1)
                             {
-                                ba.Length = i + 1;
+                                ba.Length = i + 2;
                             }
                             ba.Set(i, true);
                         }

@@ -72,8 +72,8 @@ namespace JalveLin
 
             this._FtKeyNumber = ifs.FtKeyNumber;
             this._SingleKeyNumber = ifs.SingleKeyNumber;
-            // FinalKeyNumber is not copied from the selector and stays 0 unless set afterwards.
             this._StartKeyNumber = ifs.StartKeyNumber;
+            this._FinalKeyNumber = ifs.FinalKeyNumber;
 
             this._FtDate = ifs.FtDate;
             this._SingleDate = ifs.SingleDate;

@@ -34,7 +34,7 @@ namespace NewMaxiBox
         {
             switch (type)
             {
-                case ReportType.Maxibox:
+                case ReportType.FullList:
 
                     ReportFullList.SetDataSource(mbData.DsMaxiBox);
                     TranslateHeader(ReportFullList);
@@ -50,7 +50,7 @@ namespace NewMaxiBox
 
                     break;
 
-                case ReportType.MaxiboxPerMachine:
+                case ReportType.TransactionPerMachine:
 
                     ReportFullListPerMachine.SetDataSource(mbData.DsMaxiBox);
 
@@ -66,7 +66,7 @@ namespace NewMaxiBox
 
                     break;
 
-                case ReportType.MaxiboxPerKey:
+                case ReportType.TransactionPerKey:
 
                     ReportFullListPerKey.SetDataSource(mbData.DsMaxiBox);
 
@@ -83,7 +83,7 @@ namespace NewMaxiBox
                     break;
 
                 // txtDepartment is the only caption this report needs beyond the shared helpers.
-                case ReportType.MaxiboxPerDepartment:
+                case ReportType.TransactionPerDepartment:
 
                     ((TextObject)ReportFullListPerDepartment.ReportDefinition.ReportObjects["txtDepartment"]).Text = Language.Stringhe.Reparto;
 
@@ -103,7 +103,7 @@ namespace NewMaxiBox
 
                 // This report does not call TranslateColumnHeader, so its customer and key
                 // captions are set one by one below.
-                case ReportType.TotalPerKey:
+                case ReportType.TotalsPerKey:
 
                     ReportTotalsPerKey.SetDataSource(mbData.DsMaxiBox);
 
@@ -122,7 +122,7 @@ namespace NewMaxiBox
 
                 // No column or summary helpers here; the price-line captions are set individually
                 // because this layout lacks the other column objects.
-                case ReportType.TotalPriceLinePerMachine:
+                case ReportType.TotalPriceLinesPerMachine:
 
                     ReportTotalsPriceLinePerMachine.SetDataSource(mbData.DsMaxiBox);
 
@@ -142,7 +142,7 @@ namespace NewMaxiBox
 
                 // Same captions as the per-machine price-line report plus txtKeyNumber; text2 also
                 // takes TotaleSelezioni.
-                case ReportType.TotalPriceLinePerKey:
+                case ReportType.TotalPriceLinesPerKey:
 
                     TotalsPriceLinePerKey1.SetDataSource(mbData.DsMaxiBox);
 
@@ -164,7 +164,7 @@ namespace NewMaxiBox
 
                 // Error list: filters, header and column captions only, with no machine or
                 // customer totals.
-                case ReportType.Error:
+                case ReportType.Errors:
 
                     Errors1.SetDataSource(mbData.DsMaxiBox);
 
@@ -177,7 +177,7 @@ namespace NewMaxiBox
 
                     break;
 
-                case ReportType.TotalPerMachine:
+                case ReportType.TotalsPerMachine:
 
                     TotalPerMachine1.SetDataSource(mbData.DsMaxiBox);
 
@@ -196,8 +196,8 @@ namespace NewMaxiBox
                     break;
 
                 // No PrintFilter call: company, address and header captions are set here directly.
-                // The title carries filter.SingleDate whatever FtDate holds.
-                case ReportType.CreditOnKey:
+                // The title carries the date the credit is taken at: FinalDate for a range, else SingleDate.
+                case ReportType.TotalCreditOnKey:
 
                     CreditOnKey1.SetDataSource(mbData.DsMaxiBox);
 
@@ -207,7 +207,7 @@ namespace NewMaxiBox
                     
                     ((TextObject)CreditOnKey1.ReportDefinition.ReportObjects["txtValue"]).Text = Language.Stringhe.Valore;
                     
-                    ((TextObject)CreditOnKey1.ReportDefinition.ReportObjects["hdrReportType"]).Text = Language.Stringhe.SituazioneCredito + " " + filter.SingleDate.ToShortDateString();
+                    ((TextObject)CreditOnKey1.ReportDefinition.ReportObjects["hdrReportType"]).Text = Language.Stringhe.SituazioneCredito + " " + (filter.FtDate == FilterType.ftRange ? filter.FinalDate : filter.SingleDate).ToShortDateString();
                     ((TextObject)CreditOnKey1.ReportDefinition.ReportObjects["hdrPrintDate"]).Text = Language.Stringhe.Stampatoil;
                     
                     ((TextObject)CreditOnKey1.ReportDefinition.ReportObjects["hdrCustomerCode"]).Text = Language.Stringhe.CodiceCliente;
@@ -219,7 +219,7 @@ namespace NewMaxiBox
                     break;
                 // Here TranslateHeader runs before PrintFilter, unlike most cases; the two write
                 // different objects, so the order has no effect.
-                case ReportType.MaxiboxPerUser:
+                case ReportType.FullListUser:
 
                     ReportFullListUser.SetDataSource(mbData.DsMaxiBox);
                     TranslateHeader(ReportFullListUser);
@@ -292,67 +292,67 @@ namespace NewMaxiBox
                 }
                 switch (filter.FtDate)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = filter.SingleDate.ToShortDateString();
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = Language.Stringhe.Da + " " + filter.StartDate.ToShortDateString() + " " + Language.Stringhe.A + " " + filter.FinalDate.ToShortDateString();
                         break;
                 }
                 switch (filter.FtHour)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltTime"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltTime"]).Text = " " + filter.StartHour.ToShortTimeString();
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltTime"]).Text = Language.Stringhe.Da + " " + filter.StartHour.ToShortTimeString() + " " + Language.Stringhe.A + " " + filter.FinalHour.ToShortTimeString();
                         break;
                 }
                 switch (filter.FtEventType)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = Utility.EventID2ToString(filter.EventType[0]);
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = "...";
                         break;
                 }
-                ((TextObject)rpt.ReportDefinition.ReportObjects["hdrReportType"]).Text = Utility.GetReportName(ReportType.MaxiboxPerUser);
+                ((TextObject)rpt.ReportDefinition.ReportObjects["hdrReportType"]).Text = Utility.GetReportName(ReportType.FullListUser);
             }
             else
             {
                 switch (filter.FtKeyNumber)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltKeyNumber"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltKeyNumber"]).Text = filter.SingleKeyNumber.ToString();
                         break;
                     // Prints start and end of the key range, e.g. keys 10 to 20 give "<Da> 10 <A>
                     // 20"; the non-user branch does not pad key numbers.
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltKeyNumber"]).Text = Language.Stringhe.Da + " " + filter.StartKeyNumber + " " + Language.Stringhe.A + " " + filter.FinalKeyNumber.ToString();
                         break;
                 }
                 switch (filter.FtDate)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = filter.SingleDate.ToShortDateString();
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPeriod"]).Text = Language.Stringhe.Da + " "
                             + filter.StartDate.ToShortDateString() + " " + Language.Stringhe.A + " "
                             + filter.FinalDate.ToShortDateString();
@@ -360,51 +360,51 @@ namespace NewMaxiBox
                 }
                 switch (filter.FtHour)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltTime"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
                     // Single and Range both print StartHour to FinalHour, e.g. "<Da> 08:00 <A>
                     // 12:00" in the culture's short time format.
-                    case FilterType.Single:
-                    case FilterType.Range:
+                    case FilterType.ftSingle:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltTime"]).Text =
                             Language.Stringhe.Da + " " + filter.StartHour.ToShortTimeString() + " " + Language.Stringhe.A + " " + filter.FinalHour.ToShortTimeString();
                         break;
                 }
                 switch (filter.FtUG)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltUserGroup"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltUserGroup"]).Text = filter.SingleUG.ToString();
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltUserGroup"]).Text =
                             Language.Stringhe.Da + " " + filter.StartUG.ToString() + " " + Language.Stringhe.A + " " + filter.FinalUG.ToString();
                         break;
                 }
                 switch (filter.FtMachineType)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltMachineType"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                     // Single and Range share one text, built by NwSystemsToString from
                     // filter.MachineType.
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltMachineType"]).Text = Utility.NwSystemsToString(filter.MachineType);
                         break;
                 }
                 switch (filter.FtPriceLine)
                 {
-                    case FilterType.None:
+                    case FilterType.ftNone:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPriceLine"]).Text = Language.Stringhe.NessunaRestrizione;
                         break;
-                    case FilterType.Single:
+                    case FilterType.ftSingle:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPriceLine"]).Text = filter.SinglePriceLine.ToString();
                         break;
-                    case FilterType.Range:
+                    case FilterType.ftRange:
                         ((TextObject)rpt.ReportDefinition.ReportObjects["fltPriceLine"]).Text = Language.Stringhe.Da + " " + filter.StartPriceLine.ToString() + " " + Language.Stringhe.A + " " + filter.FinalPriceLine.ToString();
                         break;
                 }
@@ -416,13 +416,13 @@ namespace NewMaxiBox
                 {
                     switch (filter.FtEventType)
                     {
-                        case FilterType.None:
+                        case FilterType.ftNone:
                             ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = Language.Stringhe.NessunaRestrizione;
                             break;
-                        case FilterType.Single:
+                        case FilterType.ftSingle:
                             ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = Utility.EventID2ToString(filter.EventType[0]);
                             break;
-                        case FilterType.Range:
+                        case FilterType.ftRange:
                             ((TextObject)rpt.ReportDefinition.ReportObjects["fltEventType"]).Text = "...";
                             break;
                     }

@@ -1009,7 +1009,7 @@ namespace Statistics
                 mySettings = Settings.Default;
                 mySettings.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(mySettings_PropertyChanged);
 
-				m_commandManager = CommandManager.GetInstance(mySerialPort);
+				m_commandManager = QUAVIVEL.Communication.CommandManager.GetInstance(mySerialPort);
 				tslDateTime.Text = "- -";
 				tslOperator.Text = "- -";
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(CommonSettings.SuiteSettings.Language);
@@ -1065,15 +1065,15 @@ namespace Statistics
                 bool showFileName = false;
                 bool showMessage = false;
 
-                // DataSaved lists the saved files. DataAltered lists them and adds a warning that
+                // Ready lists the saved files. ParseError lists them and adds a warning that
                 // some data are altered. Any other status reports failure. The file names are
                 // listed only when an .aed exists.
-                if (CurrentFile.Status == BoxFile.FileStatus.DataSaved)
+                if (CurrentFile.Status == BoxFile.FileStatus.Ready)
                 {
                     msg = Stringhe.DatiSalvatiCorrettamenteNeiSeguentiFiles + ":" + Environment.NewLine;
                     showFileName = true;
                 }
-                else if(CurrentFile.Status == BoxFile.FileStatus.DataAltered)
+                else if(CurrentFile.Status == BoxFile.FileStatus.ParseError)
                 {
                     msg = Stringhe.DatiSalvatiNeiSeguentiFiles + ":" + Environment.NewLine;
                     showFileName = showMessage = true;
@@ -1107,7 +1107,7 @@ namespace Statistics
                 if (d == DialogResult.Yes)
                     m_commandManager.ResetDataBox();
             }
-            else if (CurrentFile.Status == BoxFile.FileStatus.DataAltered)
+            else if (CurrentFile.Status == BoxFile.FileStatus.ParseError)
             {
                 MessageBox.Show(msg, Stringhe.Attenzione, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -3184,9 +3184,9 @@ namespace Statistics
 			if (isCyvaRaFile)
 			{
 				EvaDTSParser.LineType myLineType;
-                myLineType = EvaDTSParser.LineType.NotEVADTS;
+                myLineType = EvaDTSParser.LineType.ltNotEva;
 				// The payload is written line by line into the temp .aed. Recognised EVA-DTS lines
-				// are kept; EndData and non-EVA-DTS lines are dropped.
+				// are kept; error and non-EVA-DTS lines are dropped.
 				using (StreamWriter swTmpEva = new StreamWriter(tmpFileName))
 				{
 					using (MemoryStream msTmpEva = new MemoryStream(evaData.ToArray()))
@@ -3199,24 +3199,24 @@ namespace Statistics
 								myLineType = EvaDTSParser.LineCheck(riga);
 								switch (myLineType)
 								{
-									case EvaDTSParser.LineType.Standard:
-									case EvaDTSParser.LineType.EVADTSFormat50Header:
-									case EvaDTSParser.LineType.EVADTSFormat50EndFile:
+									case EvaDTSParser.LineType.ltEva5Middle:
+									case EvaDTSParser.LineType.ltEva5First:
+									case EvaDTSParser.LineType.ltEva5Last:
 										swTmpEva.WriteLine(riga);
 										break;
-									case EvaDTSParser.LineType.EVADTSFormat50Base:
-									case EvaDTSParser.LineType.EVADTSFormat50Record:
-									case EvaDTSParser.LineType.EVADTSFormat50Trailer:
-									case EvaDTSParser.LineType.EVADTSFormat50PurseRecord:
+									case EvaDTSParser.LineType.ltEva5_CA11:
+									case EvaDTSParser.LineType.ltEva5_LA1_0_11:
+									case EvaDTSParser.LineType.ltEva6FirstDA:
+									case EvaDTSParser.LineType.ltEva6Middle:
                                         swTmpEva.WriteLine(riga);
 										break;
-									case EvaDTSParser.LineType.EVADTSFormat60Header:
-									case EvaDTSParser.LineType.EVADTSFormat60Record:
+									case EvaDTSParser.LineType.ltEva6First:
+									case EvaDTSParser.LineType.ltEva6Last:
 										swTmpEva.WriteLine(riga);
 										break;
-									case EvaDTSParser.LineType.EndData:
+									case EvaDTSParser.LineType.ltError:
 										break;
-									case EvaDTSParser.LineType.NotEVADTS:
+									case EvaDTSParser.LineType.ltNotEva:
 										break;
 								}
 							}
@@ -3224,11 +3224,11 @@ namespace Statistics
 					}
 				}
 				// myLineType holds the type of the last line read, dropped lines included. The
-				// data is accepted only if that line is a format 50 trailer or a format 60 record.
+				// data is accepted only if that line closes an EVA5 (EA7) or EVA6 (DXE) block.
 				// Otherwise the temp file is deleted and the source is moved to Unmanaged below
 				// the backup folder.
-				if ((myLineType != EvaDTSParser.LineType.EVADTSFormat50Trailer)
-					&& (myLineType != EvaDTSParser.LineType.EVADTSFormat60Record))
+				if ((myLineType != EvaDTSParser.LineType.ltEva5Last)
+					&& (myLineType != EvaDTSParser.LineType.ltEva6Last))
 				{
 					File.Delete(tmpFileName);
                     evaTmpFile = SuiteSettings.CyvaRaAuditBackupDir + "Unmanaged\\"

@@ -208,20 +208,20 @@ namespace Statistics
         private void dateTimePicker1_ValueChanged(object sender, System.EventArgs e)
         {
             radDate.Checked = true;
-            composer.DateTimeFilter = FilterComposer.DateTimeType.Exact;
+            composer.DateTimeFilter = FilterComposer.DateTimeType.dtSingle;
             composer.Start = dateTimePicker1.Value;
         }
         private void dateTimePicker2_ValueChanged(object sender, System.EventArgs e)
         {
             radPeriod.Checked = true;
-            composer.DateTimeFilter = FilterComposer.DateTimeType.Period;
+            composer.DateTimeFilter = FilterComposer.DateTimeType.dtPeriod;
             composer.Start = dateTimePicker2.Value;
         }
 
         private void dateTimePicker3_ValueChanged(object sender, System.EventArgs e)
         {
             radPeriod.Checked = true;
-            composer.DateTimeFilter = FilterComposer.DateTimeType.Period;
+            composer.DateTimeFilter = FilterComposer.DateTimeType.dtPeriod;
             composer.End = dateTimePicker3.Value;
         }
 
@@ -307,7 +307,7 @@ namespace Statistics
             // checked one updates the composer.
             if ((sender as RadioButton).Checked)
             {
-                composer.DateTimeFilter = FilterComposer.DateTimeType.None;
+                composer.DateTimeFilter = FilterComposer.DateTimeType.dtNone;
             }
         }
         private void radDate_CheckedChanged(object sender, EventArgs e)

@@ -123,7 +123,7 @@ namespace QUAVIVEL.Communication {
 				CommandManager.OnTimeOut();
 			}
 			// Any first byte other than Dc1 counts toward the three-strike error.
-			if(data[0]==ControlChar.Dc1) {
+			if(data[0]==ControlChar.XON) {
 				CommandComplete = true;
 			} else {
 				CommandComplete = false;
@@ -150,7 +150,7 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			// data[1] is only read when the first byte is Dc1; an answer of one byte would throw
 			// here.
-			if(data[0]==ControlChar.Dc1) {
+			if(data[0]==ControlChar.XON) {
 				// data[1] holds the correct value
 				this.CommandManager.OnMkFunctionCodeAvailable(new MKFunctionEventArgs(data[1], false));
 			} else {
@@ -268,14 +268,14 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data.Length == 1) {
 				switch(data[0]) {
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						sendData = true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						CommandComplete = true;
 						this.CommandManager.OnWriteDateTimeCommandComplete();
 						break;
-					case ControlChar.Nak:
+					case ControlChar.NAK:
 						Error();
 						break;
 					default:
@@ -402,14 +402,14 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data.Length == 1) {
 				switch(data[0]) {
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						sendData = true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						this.CommandManager.OnCommandComplete();
 						CommandComplete = true;
 						break;
-					case ControlChar.Nak:
+					case ControlChar.NAK:
 						Error();
 						CommandComplete = false;
 						break;
@@ -469,10 +469,10 @@ namespace QUAVIVEL.Communication {
 			{
 				switch(data[0])
 				{
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						this.sendData						= true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						this.CommandComplete 		= true;
 						this.CommandManager.OnCommandComplete();
 						break;
@@ -532,7 +532,7 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data != null) {
 				if(data.Length == 1) {
-					if(data[0] == ControlChar.Ack) {
+					if(data[0] == ControlChar.ACK) {
 						CommandComplete = true;
 						this.CommandManager.OnCommandComplete();
 					} else {
@@ -574,7 +574,7 @@ namespace QUAVIVEL.Communication {
 
 		public override void ResponseManager(byte[] data) {
 			if(data.Length==1) {
-				if(data[0] == ControlChar.Ack) {
+				if(data[0] == ControlChar.ACK) {
 					CommandComplete = true;
 					if(raiseEventOnCommandComplete) {
 						this.CommandManager.OnCommandComplete();
@@ -621,16 +621,16 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data.Length==1) {
 				switch(data[0]) {
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						sendData = true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						CommandComplete = true;
 						// The link rate is changed only after the box acknowledges. Nak completes
 						// the command and keeps the old rate.
 						this.CommandManager.BaudRate = m_baud;
 						break;
-					case ControlChar.Nak:
+					case ControlChar.NAK:
 						CommandComplete = true;
 						break;
 				}
@@ -680,6 +680,9 @@ namespace QUAVIVEL.Communication {
 				};
 			}
 		}
+
+		private Boolean sendData;
+		private Int32 m_baud;
 	}
 	/// <summary>
 	/// Request, respond MEM command
@@ -695,7 +698,7 @@ namespace QUAVIVEL.Communication {
 
 		public override void ResponseManager(byte[] data) {
 			// data[0] is read before the length check, so an empty array throws.
-			if(data[0] == ControlChar.Dc1 && data.Length >= 2) {	// XON and LF only the header is valid!
+			if(data[0] == ControlChar.XON && data.Length >= 2) {	// XON and LF only the header is valid!
 				String f = String.Empty;
 				// Skips the lead byte and the following LF; the first remaining line holds two
 				// space-separated fields.
@@ -919,10 +922,10 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data.Length == 1) {
 				switch(data[0]) {
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						sendData = true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						this.CommandManager.OnCommandComplete();
 						CommandComplete = true;
 						break;
@@ -968,7 +971,7 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			// Any non-Dc1 answer marks the box as not a MaxiKey and still completes the command,
 			// so this doubles as a detection probe.
-			if(data[0] == ControlChar.Dc1 && data.Length >= 2) {    // XON and LF only the header is valid!
+			if(data[0] == ControlChar.XON && data.Length >= 2) {    // XON and LF only the header is valid!
 				String f = String.Empty;
 				Byte[] temp = new Byte[data.Length - 2];
 				Array.Copy(data, 2, temp, 0, temp.Length);
@@ -1043,7 +1046,7 @@ namespace QUAVIVEL.Communication {
 
 		public override void ResponseManager(byte[] data) {
 			if(data.Length > 3) {
-				if(data[0] == ControlChar.Dc1) {
+				if(data[0] == ControlChar.XON) {
 					// Little-endian 16-bit payload length after the lead byte; payload starts at
 					// index 3.
 					UInt16 len = BitConverter.ToUInt16(data, 1);
@@ -1052,7 +1055,7 @@ namespace QUAVIVEL.Communication {
 					if(len + 3 >= data.Length) {
 						len = (UInt16)(data.Length - 3);
 					}
-					Queue<Byte[]> statistiks	= new Queue<Byte[]>();
+					statistiks	= new Queue<Byte[]>();
 					
 					Queue<Byte> byteList				= new Queue<Byte>();
 					if(ControlChar.CheckXonCrLfPattern(data)) {
@@ -1097,6 +1100,8 @@ namespace QUAVIVEL.Communication {
 				};
 		}
 		#endregion MK-IR Command Members
+
+		internal Queue<Byte[]> statistiks = new Queue<Byte[]>();
 	}
 
 	/// <summary>
@@ -1113,7 +1118,7 @@ namespace QUAVIVEL.Communication {
 		#endregion Konstruktoren
 
 		public override void ResponseManager(byte[] data) {
-			if(data[0] == ControlChar.Dc1) {
+			if(data[0] == ControlChar.XON) {
 				// Read the real length: Stx, Dc1, length-32-Bit'0000'6F00, OverheadMessage, EOF 
 				Int32 len = (Int32)BitConverter.ToUInt32(data, 1); // len = 111 
 				using(MemoryStream stream = new MemoryStream(data, 5, len)) {
@@ -1128,7 +1133,7 @@ namespace QUAVIVEL.Communication {
 				CommandComplete = true;
 			}
 			// Ack moves to the second step, which sends the statistic number.
-			if(data[0] == ControlChar.Ack) {	// Got the ACK => now sending the CommandString with: Eva_Stat (n):
+			if(data[0] == ControlChar.ACK) {	// Got the ACK => now sending the CommandString with: Eva_Stat (n):
 				m_sendData = true;
 				CommandComplete = false;
 			}
@@ -1174,7 +1179,7 @@ namespace QUAVIVEL.Communication {
 		#endregion Konstruktoren
 
 		public override void ResponseManager(byte[] data) {
-			if(data[0] == ControlChar.Dc1) {
+			if(data[0] == ControlChar.XON) {
 				// Read the real length: Stx, Dc1, length-32-Bit'0000'6F00, OverheadMessage, EOF 
 				Int32 len = (Int32)BitConverter.ToUInt32(data, 1); // len = 111
 				// The length header is overridden: everything after the five header bytes is
@@ -1191,7 +1196,7 @@ namespace QUAVIVEL.Communication {
 				}
 				CommandComplete = true;
 				this.CommandManager.OnEvaStatDonwloadComplete();
-			} else if(data[0] == ControlChar.Xoff) {
+			} else if(data[0] == ControlChar.XOFF) {
 				CommandComplete = false;
 			} else {
 				CommandComplete = true;	// should never occurs
@@ -1208,10 +1213,10 @@ namespace QUAVIVEL.Communication {
 																										4, 
 																										(byte)MKCommand.C, (byte)MKCommand.Space, 
 																										(byte)MKCommand.Digit_5, (byte)MKCommand.Digit_2, (byte)MKCommand.Digit_1,
-																										ControlChar.Spc, 
+																										ControlChar.SP, 
 																										0x00, 
 																										0x00, 
-																										ControlChar.Spc, 
+																										ControlChar.SP, 
 																										10, 13 
 			};
 			//	Insert now this 2 Digit by Index 7, 8
@@ -1219,6 +1224,9 @@ namespace QUAVIVEL.Communication {
 			retVal[8]							= tempBytes[1];
 			return retVal;
 		}
+
+		Int32 m_statToRead;
+		String m_filename;
 	}
 
 	internal class WriteSecurityPassCode : Command	{
@@ -1246,14 +1254,14 @@ namespace QUAVIVEL.Communication {
 		public override void ResponseManager(byte[] data) {
 			if(data.Length == 1) {
 				switch(data[0]) {
-					case ControlChar.Dc1:
+					case ControlChar.XON:
 						m_sendData								= true;
 						break;
-					case ControlChar.Ack:
+					case ControlChar.ACK:
 						this.CommandManager.OnCommandComplete();
 						CommandComplete				= true;
 						break;
-					case ControlChar.Nak:
+					case ControlChar.NAK:
 						this.Error();
 						CommandComplete				= false;
 						break;
@@ -1383,29 +1391,29 @@ namespace QUAVIVEL.Communication {
 				// the same frame is sent again.
 				switch(m_state) {
 					case ParameterState.sendCommand:
-						if(data[0] == ControlChar.Dc1) {
+						if(data[0] == ControlChar.XON) {
 							m_state = ParameterState.sendCodes;
 						}
 						break;
 					case ParameterState.sendCodes:
-						if(data[0] == ControlChar.Ack) {
+						if(data[0] == ControlChar.ACK) {
 							m_state = ParameterState.sendDateTime;
 						}
 						break;
 					case ParameterState.sendDateTime:
-						if(data[0] == ControlChar.Ack) {
+						if(data[0] == ControlChar.ACK) {
 							m_state = ParameterState.sendNumber;
 						}
 						break;
 					case ParameterState.sendNumber:
-						if(data[0] == ControlChar.Ack) {
+						if(data[0] == ControlChar.ACK) {
 							m_state = ParameterState.sendParameter;
 							Timeout = 20; // Set Transfer speed for parameters to 20ms.
 						}
 						break;
 					case ParameterState.sendParameter:
 						switch(data[0]) {
-							case ControlChar.Ack:
+							case ControlChar.ACK:
 								// The post-increment counts the Ack for the current frame. An Ack
 								// after the final Xoff frame, where m_number equals Length,
 								// completes the upload.
@@ -1415,7 +1423,7 @@ namespace QUAVIVEL.Communication {
 								} else
 									QUAVIVEL.Communication.CommandManager.GetInstance().OnNextParameter();
 								break;
-							case ControlChar.Nak:
+							case ControlChar.NAK:
 								// Characters 1 to 5 of the rejected parameter identify it, so each
 								// parameter must be at least 6 characters long.
 								CommandManager.OnSendParameterError(new ParameterNumberEventArg(m_parameters[m_number].Substring(1, 5)));
@@ -1474,13 +1482,13 @@ namespace QUAVIVEL.Communication {
 				case ParameterState.sendParameter:
 					// After the last parameter a lone Xoff marks the end of the list.
 					if(m_number == m_parameters.Length) {
-						return new Byte[] { ControlChar.Xoff };
+						return new Byte[] { ControlChar.XOFF };
 					}
 					return InsertControlChar(m_parameters[m_number]);
 				default:
 					break;
 			}
-			return new Byte[] { ControlChar.Xoff };
+			return new Byte[] { ControlChar.XOFF };
 		}
 
 		private ParameterState m_state;
@@ -1501,6 +1509,123 @@ namespace QUAVIVEL.Communication {
 			get {
 				return m_state;
 			}
+		}
+	}
+
+	/// <summary>
+	/// Audit download: ReadAudit writes the box file; a MaxiKey over version 220 then sends the EVA
+	/// list and each Eva_Stat into the aed file. Ends with OnDownloadComplete.
+	/// </summary>
+	internal class DownloadManager : Command {
+		public DownloadManager(String boxFileName, String aedFileName) {
+			m_box = boxFileName;
+			m_aed = aedFileName;
+			m_current = m_audit = new ReadAudit(boxFileName);
+		}
+
+		public enum DownloadManagerState {
+			DownloadAudit,
+			DownloadEva
+		}
+
+		public DownloadManagerState DState {
+			get { return m_current == m_audit ? DownloadManagerState.DownloadAudit : DownloadManagerState.DownloadEva; }
+		}
+
+		public override Boolean isReadyForProcessing(Queue<byte> buffer) {
+			return m_current.isReadyForProcessing(buffer);
+		}
+
+		public override void ResponseManager(byte[] data) {
+			if(m_current == m_audit) {
+				m_audit.isReadyForProcessing(new Queue<byte>(data));
+			}
+			m_current.ResponseManager(data);
+			if(!m_current.CommandComplete) {
+				return;
+			}
+			if(m_current == m_audit && CommandManager.MaxiKey && CommandManager.Version > 220) {
+				m_current = m_list;
+				return;
+			}
+			if(m_current == m_list) {
+				File.Delete(m_aed);
+				m_count = m_list.statistiks.Count;
+			}
+			if(m_stat < m_count) {
+				m_current = new Eva_Stat(m_stat++, m_aed);
+				return;
+			}
+			CommandComplete = true;
+			CommandManager.OnDownloadComplete(new AuditAvailableEventArg(m_box, m_aed, m_count > 0, m_audit.BoxParseError));
+		}
+
+		public override byte[] ToArray() {
+			CommandComplete = false;
+			return m_current.ToArray();
+		}
+
+		private String m_box;
+		private String m_aed;
+		private ReadAudit m_audit;
+		private EVA_List m_list = new EVA_List();
+		private Command m_current;
+		private Int32 m_count;
+		private Int32 m_stat;
+	}
+
+	/// <summary>
+	/// Reads one DataFlash page: "C 540 pppp"; the answer is Dc1 plus the page, appended to the
+	/// dump file in hex.
+	/// </summary>
+	internal class ReadFLASH : Command {
+		public ReadFLASH(Int32 page, String file) : this(page, file, "540", page) {
+		}
+
+		protected ReadFLASH(Int32 page, String file, String code, Int32 lastPage) {
+			m_page = page;
+			m_filename = file;
+			m_code = code;
+			m_lastPage = lastPage;
+			Timeout = 50;
+		}
+
+		public override void ResponseManager(byte[] data) {
+			if(data[0] != ControlChar.XON) {
+				Error();
+				return;
+			}
+			using(StreamWriter sw = new StreamWriter(m_filename, true)) {
+				sw.WriteLine(m_page.ToString("0000") + ": " + BitConverter.ToString(data, 1));
+			}
+			PageRead(new PageNumberEventArg(m_page));
+			CommandComplete = m_page++ == m_lastPage;
+		}
+
+		protected virtual void PageRead(PageNumberEventArg e) {
+			CommandManager.OnReadFLASHComplete(e);
+		}
+
+		public override byte[] ToArray() {
+			CommandComplete = false;
+			return InsertControlChar(new ASCIIEncoding().GetBytes("C " + m_code + " " + m_page.ToString("0000")));
+		}
+
+		private Int32 m_page;
+		private Int32 m_lastPage;
+		private String m_filename;
+		private String m_code;
+	}
+
+	/// <summary>
+	/// Reads the transponder pages from page to TRASPONDER_PAGE_NUMBER - 1 with "C 550 pppp".
+	/// </summary>
+	internal class ReadTrasponder : ReadFLASH {
+		public ReadTrasponder(Int32 page, String file) : base(page, file, "550", CommandManager.GetInstance().TRASPONDER_PAGE_NUMBER - 1) {
+		}
+
+		protected override void PageRead(PageNumberEventArg e) {
+			CommandManager.OnReadTrasponderComplete(e);
 		}
 	}
 }

@@ -18,6 +18,7 @@ namespace QUAVIVEL.Communication
     {
         private static CommandManager _Instance = null;
         private static object TxOnSerialPort = new object();
+        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
         public const string NullOperatorName = "NULL******";
         private const string NullOperatorCode = "000";
         /// <summary>
@@ -80,7 +81,7 @@ namespace QUAVIVEL.Communication
             m_serialPort.BaudRate = 9600;
             m_serialPort.PortName = com.PortName;
             m_serialPort.ReadBufferSize = 2048;
-            m_serialPort.ReceivedBytesThreshold = 1;
+            if (!mono) m_serialPort.ReceivedBytesThreshold = 1;
             m_serialPort.ErrorReceived += new SerialErrorReceivedEventHandler(m_serialPort_ErrorReceived);
             rxQueue = new Queue<byte>();
             m_commandQueue = new Queue<Command>();
@@ -524,6 +525,8 @@ namespace QUAVIVEL.Communication
         /// </summary>
         void TimerManager()
         {
+            // Mono never raises DataReceived: the tick reads the pending bytes in its place.
+            if (mono && m_serialPort.IsOpen && m_serialPort.BytesToRead > 0) { m_serialPort_DataReceived(this, null); return; }
             lock (lockObject)
             {
                 if (free)

@@ -370,6 +370,14 @@ namespace QUAVIVEL.Communication
         /// Spazio
         /// </summary>
         public const byte SP = 0x20;
+        /// <summary>
+        /// Apertura di un eva nella lista ('&lt;')
+        /// </summary>
+        public const byte LessThan = 0x3C;
+        /// <summary>
+        /// Chiusura di un eva nella lista ('&gt;')
+        /// </summary>
+        public const byte GreaterThan = 0x3E;
 
         /// <summary>
         /// Controlla se il vettore passato been formato
@@ -406,6 +414,18 @@ namespace QUAVIVEL.Communication
         /// <summary>
         /// Configurazione
         /// </summary>
-        fcSetup = 0x53
+        fcSetup = 0x53,
+        /// <summary>
+        /// Nessun valore letto
+        /// </summary>
+        NoValue = 0x00
+    }
+    /// <summary>
+    /// Caratteri ASCII dei comandi "C nnn" verso il MaxiKey
+    /// </summary>
+    internal enum MKCommand : byte
+    {
+        C = 0x43, Space = 0x20,
+        Digit_0 = 0x30, Digit_1, Digit_2, Digit_3, Digit_4, Digit_5, Digit_6, Digit_7, Digit_8, Digit_9
     }
 }

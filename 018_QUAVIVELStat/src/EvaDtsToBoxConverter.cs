@@ -65,7 +65,7 @@ namespace QUAVIVEL.Stat
             using (StreamReader sr = new StreamReader(filename))
             {
                 string previousline = String.Empty;
-                EvaDTSParser.LineType lineParsedType=EvaDTSParser.LineType.Blank;
+                EvaDTSParser.LineType lineParsedType=EvaDTSParser.LineType.ltNotEva;
                 EvaDTSReport currentReport = new EvaDTSReport();
                 while (!sr.EndOfStream)
                 {
@@ -73,7 +73,7 @@ namespace QUAVIVEL.Stat
                     lineParsedType = EvaDTSParser.LineCheck(line);
                     switch (lineParsedType)
                     {
-                        case EvaDTSParser.LineType.PresenzaReportHeader:
+                        case EvaDTSParser.LineType.ltEva6First:
                             if (currentReport == null) { currentReport = new EvaDTSReport(); }
                             // With no previous line, as at the start of the file, the report
                             // counts as CyvaRa; otherwise the line before the header decides.
@@ -87,8 +87,8 @@ namespace QUAVIVEL.Stat
                             currentReport.Type = EvaDTSReport.EvaDtsType.FormatoManager;
                             currentReport.Add(line);
                             break;
-                        case EvaDTSParser.LineType.Evavan2Pulse:
-                        case EvaDTSParser.LineType.TimestampReader:
+                        case EvaDTSParser.LineType.ltEva5First:
+                        case EvaDTSParser.LineType.ltEva6FirstDA:
                             if (currentReport == null) { currentReport = new EvaDTSReport(); }
                             if (previousline == String.Empty) {
                                 currentReport.FromCyvaRa=true;
@@ -96,13 +96,13 @@ namespace QUAVIVEL.Stat
                             else {
                                 currentReport.FromCyvaRa = CyvaRa.CyvaRa.HeaderCheck(previousline);
                             }
-                            if (currentReport.FromCyvaRa && lineParsedType == EvaDTSParser.LineType.TimestampReader)
+                            if (currentReport.FromCyvaRa && lineParsedType == EvaDTSParser.LineType.ltEva6FirstDA)
                             {
                                 currentReport.Type = EvaDTSReport.EvaDtsType.DaRaccordo;
                             }
                             currentReport.Add(line);
                             break;
-                        case EvaDTSParser.LineType.TagNumberHeader:
+                        case EvaDTSParser.LineType.ltEva5_CA11:
                             // Header lines that come when no report is open are ignored rather
                             // than starting a new one.
                             if (currentReport != null) { 
@@ -110,20 +110,20 @@ namespace QUAVIVEL.Stat
                                 currentReport.Add(line);
                             }
                             break;
-                        case EvaDTSParser.LineType.SerialNumberHeader:
+                        case EvaDTSParser.LineType.ltEva5_LA1_0_11:
                             if (currentReport != null)
                             {
                                 currentReport.Type = EvaDTSReport.EvaDtsType.Evavan6CHHeader;
                                 currentReport.Add(line);
                             }
                             break;
-                        case EvaDTSParser.LineType.Audit1Header:
-                        case EvaDTSParser.LineType.Audit2:
+                        case EvaDTSParser.LineType.ltEva5Middle:
+                        case EvaDTSParser.LineType.ltEva6Middle:
                             if (currentReport != null)
                                 currentReport.Add(line);
                             break;
-                        case EvaDTSParser.LineType.Audit1Trailer:
-                        case EvaDTSParser.LineType.Audit2Trailer:
+                        case EvaDTSParser.LineType.ltEva5Last:
+                        case EvaDTSParser.LineType.ltEva6Last:
                             if (currentReport != null)
                             {
                                 currentReport.Add(line);
@@ -133,7 +133,7 @@ namespace QUAVIVEL.Stat
                             // report.
                             currentReport = null;
                             break;
-                        case EvaDTSParser.LineType.NoReport:
+                        case EvaDTSParser.LineType.ltError:
                             currentReport = null;
                             break;
                     }

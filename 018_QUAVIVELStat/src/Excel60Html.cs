@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Reflection;
-using QUAVIVEL.StatSelection;
 
 namespace QUAVIVEL.Stat
 {
@@ -769,10 +768,10 @@ namespace QUAVIVEL.Stat
                 {
                     // Formats the number itself here instead of going through the double overload,
                     // using "." and the configured digits.
-                    double page = QUAVIVEL.CommonSettings.SuiteSettings.IntToDouble(audits.S(i));
+                    double page = CommonSettings.SuiteSettings.IntToDouble(audits.S(i));
                     System.Globalization.NumberFormatInfo formatter = new System.Globalization.NumberFormatInfo();
                     formatter.CurrencyDecimalSeparator = ".";
-                    formatter.NumberDecimalDigits = QUAVIVEL.CommonSettings.SuiteSettings.CurrencyDecimalDigits;
+                    formatter.NumberDecimalDigits = CommonSettings.SuiteSettings.CurrencyDecimalDigits;
                     app = page.ToString(formatter);
                 }
                 if (Style == FISSO)
@@ -810,7 +809,7 @@ namespace QUAVIVEL.Stat
             {
                 if (Style == VIRGOLA)
                 {
-                    double page = QUAVIVEL.CommonSettings.SuiteSettings.IntToDouble(audit);
+                    double page = CommonSettings.SuiteSettings.IntToDouble(audit);
                     this.InserData(page, Style, type);
 
                 }
@@ -851,7 +850,7 @@ namespace QUAVIVEL.Stat
             {
                 if (Style == VIRGOLA)
                 {
-                    double page = QUAVIVEL.CommonSettings.SuiteSettings.IntToDouble(audit);
+                    double page = CommonSettings.SuiteSettings.IntToDouble(audit);
                     this.InserData(page, Style, type);
 
                 }
@@ -1020,7 +1019,7 @@ namespace QUAVIVEL.Stat
                 {
                     System.Globalization.NumberFormatInfo formatter = new System.Globalization.NumberFormatInfo();
                     formatter.CurrencyDecimalSeparator = ".";
-                    formatter.NumberDecimalDigits = QUAVIVEL.CommonSettings.SuiteSettings.CurrencyDecimalDigits;
+                    formatter.NumberDecimalDigits = CommonSettings.SuiteSettings.CurrencyDecimalDigits;
                     ss += " align=right x:num=\"" + Value.ToString(formatter) + "\">";
                 }
             }
@@ -1028,7 +1027,7 @@ namespace QUAVIVEL.Stat
             {
                 ss += ">";
             }
-            ss += Value.ToString(QUAVIVEL.CommonSettings.SuiteSettings.CurrencyFormat()) + "</td>";
+            ss += Value.ToString(CommonSettings.SuiteSettings.CurrencyFormat()) + "</td>";
 
             myText.WriteLine(ss);
         }
@@ -1059,7 +1058,7 @@ namespace QUAVIVEL.Stat
                     {
                         // Case 2 is not listed and falls to default, which keeps the Standard
                         // line. Values above 4 also keep Standard.
-                        switch (QUAVIVEL.CommonSettings.SuiteSettings.CurrencyDecimalDigits)
+                        switch (CommonSettings.SuiteSettings.CurrencyDecimalDigits)
                         {
                             case 0:
                                 tmp = "\tmso-number-format:\"0\";";

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Windows;
 using QUAVIVEL;
-using BusinessLogicLayer;
 using Language;
 using CommonSettings;
 using System.Collections;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO;
-using QUAVIVEL.Eva.CommonObjs;
 
 namespace QUAVIVEL.Stat
 {
@@ -81,14 +80,14 @@ namespace QUAVIVEL.Stat
             // Layout is chosen once per print from the audit type: the three EVADTS5 variants give
             // the reduced EVA5 layout, EVADTS6 gives the machine-data layout, and every other type
             // falls to the NorraRio layout.
-            if(Rpt.ProgrammingStatus.AuditType == QUAVIVEL.Eva.CommonObjs.ProgrammingStatus.AuditModeType.EVADTS5A ||
-                Rpt.ProgrammingStatus.AuditType == QUAVIVEL.Eva.CommonObjs.ProgrammingStatus.AuditModeType.EVADTS5B ||
-                Rpt.ProgrammingStatus.AuditType == QUAVIVEL.Eva.CommonObjs.ProgrammingStatus.AuditModeType.EVADTS5C)
+            if(Rpt.ProgrammingStatus.AuditType == ProgrammingStatus.AuditModeType.EVADTS5A ||
+                Rpt.ProgrammingStatus.AuditType == ProgrammingStatus.AuditModeType.EVADTS5B ||
+                Rpt.ProgrammingStatus.AuditType == ProgrammingStatus.AuditModeType.EVADTS5C)
             {
                 Report = RepType.EVA5_Zip;
             }
             else
-                if (Rpt.ProgrammingStatus.AuditType == QUAVIVEL.Eva.CommonObjs.ProgrammingStatus.AuditModeType.EVADTS6)
+                if (Rpt.ProgrammingStatus.AuditType == ProgrammingStatus.AuditModeType.EVADTS6)
                 {
                     Report = RepType.EVA6_DA_Bridge;
                 }
@@ -736,7 +735,7 @@ namespace QUAVIVEL.Stat
 			// rows, with price at column 0 and quantity at column 1.
 			for( int sel = 1; sel <= 10; sel++ )
 			{
-				if (!string.IsNullOrEmpty(Rpt.SelectionNames[sel-1]) && Rpt.ProgrammingStatus.VMCProtocl == Eva.CommonObjs.ProgrammingStatus.VMCProtocolType.PriceHolding)
+				if (!string.IsNullOrEmpty(Rpt.SelectionNames[sel-1]) && Rpt.ProgrammingStatus.VMCProtocl == ProgrammingStatus.VMCProtocolType.PriceHolding)
 					label = sel.ToString() + " " + Rpt.SelectionNames[sel-1];
 				else
 					label = linea_prezzo + " " + sel.ToString();
@@ -825,7 +824,7 @@ namespace QUAVIVEL.Stat
 			for( int sel = 1; sel <= 10; sel++ )
 			{
 				string label;
-				if (!string.IsNullOrEmpty(Rpt.SelectionNames[sel-1]) && Rpt.ProgrammingStatus.VMCProtocl == Eva.CommonObjs.ProgrammingStatus.VMCProtocolType.PriceHolding)
+				if (!string.IsNullOrEmpty(Rpt.SelectionNames[sel-1]) && Rpt.ProgrammingStatus.VMCProtocl == ProgrammingStatus.VMCProtocolType.PriceHolding)
 					label = sel.ToString() + " " + Rpt.SelectionNames[sel-1];
 				else
 					label = linea_prezzo + " " + sel.ToString();

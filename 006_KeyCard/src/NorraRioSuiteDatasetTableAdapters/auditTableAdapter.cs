@@ -1,4 +1,4 @@
-namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
+namespace JalveLin.DatasetMaxiBoxTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
@@ -223,24 +223,25 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
             // The connection string is copied when the connection is created. Changing the setting
             // afterwards does not affect an existing instance unless Connection is assigned again.
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            this._connection.ConnectionString = global::KeyCard.Properties.Settings.Default.C__Documents_and_Settings_evnovel_My_Documents_GALLALIA_NorraRio_Suite_Database_NorraRioSuite_fdbConnectionString;
+            this._connection.ConnectionString = global::JalveLin.Properties.Settings.Default.cnnString;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             // One slot, because this adapter has a single select query.
-            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[1];
+            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[2];
             this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT ""audit_id"", ""number_of_transactions"", ""date"", ""time"", ""customer_code"", ""machine_code"", ""sys_id"", ""reader_code"" FROM ""audit""";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"SELECT GEN_ID(AUDIT_ID, 1) FROM RDB$DATABASE", this.Connection);
         }
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
 		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-		public virtual int Fill(NorraRioSuiteDataset.auditDataTable dataTable) {
+		public virtual int Fill(DatasetMaxiBox.auditDataTable dataTable) {
 			// The save commands built in InitAdapter include no select, so the query is attached
 			// here before every load.
 			this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -259,10 +260,10 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual NorraRioSuiteDataset.auditDataTable GetData() {
+        public virtual DatasetMaxiBox.auditDataTable GetData() {
             // Always returns a new table, so ClearBeforeFill plays no part here.
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            NorraRioSuiteDataset.auditDataTable dataTable = new NorraRioSuiteDataset.auditDataTable();
+            DatasetMaxiBox.auditDataTable dataTable = new DatasetMaxiBox.auditDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -270,7 +271,7 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset.auditDataTable dataTable) {
+        public virtual int Update(DatasetMaxiBox.auditDataTable dataTable) {
             // The adapter picks a command for each row by its state: added rows are inserted,
             // modified rows updated and deleted rows deleted. If the update or delete matches no
             // row, the adapter raises a concurrency exception instead of silently skipping that
@@ -281,7 +282,7 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset dataSet) {
+        public virtual int Update(DatasetMaxiBox dataSet) {
             // Saves only the rows of the dataset's "audit" table. Other tables in the dataset are
             // left untouched.
             return this.Adapter.Update(dataSet, "audit");
@@ -602,6 +603,10 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
             // Passing Original_audit_id as the new key leaves audit_id as it was, while the other
             // seven columns are set and still checked against their original values.
             return this.Update(Original_audit_id, number_of_transactions, date, time, customer_code, machine_code, sys_id, reader_code, Original_audit_id, Original_number_of_transactions, Original_date, Original_time, Original_customer_code, Original_machine_code, Original_sys_id, Original_reader_code);
+        }
+
+        public virtual long? GetAuditID() {
+            return AdapterCommand.GetID(this.CommandCollection[1]);
         }
     }
 }

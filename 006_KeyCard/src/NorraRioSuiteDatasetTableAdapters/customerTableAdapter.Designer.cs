@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
+namespace JalveLin.DatasetMaxiBoxTableAdapters {
     
     
     /// <summary>
@@ -231,22 +231,29 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            this._connection.ConnectionString = KeyCard.Properties.Settings.Default.C__Documents_and_Settings_evnovel_My_Documents_GALLALIA_NorraRio_Suite_Database_NorraRioSuite_fdbConnectionString;
+            this._connection.ConnectionString = global::JalveLin.Properties.Settings.Default.cnnString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[1];
+            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[3];
             this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this._commandCollection[0])).Connection = this.Connection;
             ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this._commandCollection[0])).CommandText = "SELECT \"customer_code\", \"name\", \"address\" FROM \"customer\"";
             ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this._commandCollection[0])).CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"UPDATE ""customer"" SET ""customer_code"" = @customer_code, ""name"" = @name, ""address"" = @address WHERE ""customer_code"" = @Original_customer_code", this.Connection);
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@customer_code", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "customer_code"));
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@name", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "name"));
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@address", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "address"));
+            this._commandCollection[1].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@Original_customer_code", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "Original_customer_code"));
+            this._commandCollection[2] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"DELETE FROM ""customer"" WHERE ""customer_code"" = @Original_customer_code", this.Connection);
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@Original_customer_code", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "Original_customer_code"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Fill(NorraRioSuiteDataset.customerDataTable dataTable) {
+        public virtual int Fill(DatasetMaxiBox.customerDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -258,22 +265,22 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual NorraRioSuiteDataset.customerDataTable GetData() {
+        public virtual DatasetMaxiBox.customerDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            NorraRioSuiteDataset.customerDataTable dataTable = new NorraRioSuiteDataset.customerDataTable();
+            DatasetMaxiBox.customerDataTable dataTable = new DatasetMaxiBox.customerDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset.customerDataTable dataTable) {
+        public virtual int Update(DatasetMaxiBox.customerDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset dataSet) {
+        public virtual int Update(DatasetMaxiBox dataSet) {
             return this.Adapter.Update(dataSet, "customer");
         }
         
@@ -418,6 +425,21 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(string name, string address, int Original_customer_code, string Original_name, string Original_address) {
             return this.Update(Original_customer_code, name, address, Original_customer_code, Original_name, Original_address);
+        }
+
+        public virtual int UpdateQuery(int customer_code, string name, string address, int Original_customer_code) {
+            global::FirebirdSql.Data.FirebirdClient.FbParameterCollection parameters = this.CommandCollection[1].Parameters;
+            parameters[0].Value = customer_code;
+            parameters[1].Value = ((object)(name)) ?? global::System.DBNull.Value;
+            parameters[2].Value = ((object)(address)) ?? global::System.DBNull.Value;
+            parameters[3].Value = Original_customer_code;
+            return AdapterCommand.Execute(this.CommandCollection[1]);
+        }
+
+        public virtual int DeleteQuery(int Original_customer_code) {
+            global::FirebirdSql.Data.FirebirdClient.FbParameterCollection parameters = this.CommandCollection[2].Parameters;
+            parameters[0].Value = Original_customer_code;
+            return AdapterCommand.Execute(this.CommandCollection[2]);
         }
     }
 }

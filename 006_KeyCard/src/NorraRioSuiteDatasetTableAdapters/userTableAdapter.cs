@@ -1,9 +1,9 @@
-namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
+namespace JalveLin.DatasetMaxiBoxTableAdapters {
 
 #pragma warning disable 1591
 
     /// <summary>
-    /// Table adapter for the "user" table. It loads rows into NorraRioSuiteDataset.userDataTable and
+    /// Table adapter for the "user" table. It loads rows into DatasetMaxiBox.userDataTable and
     /// writes changes back with optimistic concurrency: every update and delete checks all original
     /// column values. The adapter, commands and connection are created on first use.
     /// </summary>
@@ -416,13 +416,13 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
 
             // The connection string comes from the application settings. Pointing at another
             // database means changing that setting, not this code.
-            this._connection.ConnectionString = KeyCard.Properties.Settings.Default.C__Documents_and_Settings_evnovel_My_Documents_GALLALIA_NorraRio_Suite_Database_NorraRioSuite_fdbConnectionString;
+            this._connection.ConnectionString = global::JalveLin.Properties.Settings.Default.cnnString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
             // Holds a single command; index 0 is the select used by Fill and GetData.
-            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[1];
+            this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[4];
             this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._commandCollection[0].Connection = this.Connection;
             // The identifiers are in double quotes, so Firebird matches them case-sensitively: the
@@ -431,12 +431,24 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
             this._commandCollection[0].CommandText = "SELECT \"ID\", \"lastname\", \"firstname\", \"phone\", \"mail\", \"address\", \"note\" FROM" +
                 " \"user\"";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"SELECT GEN_ID(USER_ID, 1) FROM RDB$DATABASE", this.Connection);
+            this._commandCollection[2] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"UPDATE ""user"" SET ""ID"" = @ID, ""lastname"" = @lastname, ""firstname"" = @firstname, ""phone"" = @phone, ""mail"" = @mail, ""address"" = @address, ""note"" = @note WHERE ""ID"" = @Original_ID", this.Connection);
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@ID", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "ID"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@lastname", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "lastname"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@firstname", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "firstname"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@phone", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "phone"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@mail", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "mail"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@address", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "address"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@note", global::FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 0, "note"));
+            this._commandCollection[2].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@Original_ID", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "Original_ID"));
+            this._commandCollection[3] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"DELETE FROM ""user"" WHERE ""ID"" = @Original_ID", this.Connection);
+            this._commandCollection[3].Parameters.Add(new global::FirebirdSql.Data.FirebirdClient.FbParameter("@Original_ID", global::FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 0, "Original_ID"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(NorraRioSuiteDataset.userDataTable dataTable) {
+        public virtual int Fill(DatasetMaxiBox.userDataTable dataTable) {
             // InitAdapter never sets SelectCommand. It is assigned here on every call from the
             // only query in CommandCollection.
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -453,17 +465,17 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual NorraRioSuiteDataset.userDataTable GetData() {
+        public virtual DatasetMaxiBox.userDataTable GetData() {
             // GetData always fills a new table, so ClearBeforeFill has no effect here.
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            NorraRioSuiteDataset.userDataTable dataTable = new NorraRioSuiteDataset.userDataTable();
+            DatasetMaxiBox.userDataTable dataTable = new DatasetMaxiBox.userDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset.userDataTable dataTable) {
+        public virtual int Update(DatasetMaxiBox.userDataTable dataTable) {
             // Each added, modified and deleted row goes through the insert, update or delete
             // command. If a row's update or delete affects zero rows, the adapter raises
             // DBConcurrencyException. Rows handled earlier in the same call have already been
@@ -473,7 +485,7 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(NorraRioSuiteDataset dataSet) {
+        public virtual int Update(DatasetMaxiBox dataSet) {
             return this.Adapter.Update(dataSet, "user");
         }
         
@@ -744,6 +756,29 @@ namespace KeyCard.NorraRioSuiteDatasetTableAdapters {
             // ID. Example: with Original_ID 7 the statement sets ID = 7 where ID = 7 and the other
             // originals match, so ID never changes.
             return this.Update(Original_ID, lastname, firstname, phone, mail, address, note, Original_ID, Original_lastname, Original_firstname, Original_phone, Original_mail, Original_address, Original_note);
+        }
+
+        public virtual long? GetUserID() {
+            return AdapterCommand.GetID(this.CommandCollection[1]);
+        }
+
+        public virtual int UpdateQuery(int ID, string lastname, string firstname, string phone, string mail, string address, string note, int Original_ID) {
+            global::FirebirdSql.Data.FirebirdClient.FbParameterCollection parameters = this.CommandCollection[2].Parameters;
+            parameters[0].Value = ID;
+            parameters[1].Value = ((object)(lastname)) ?? global::System.DBNull.Value;
+            parameters[2].Value = ((object)(firstname)) ?? global::System.DBNull.Value;
+            parameters[3].Value = ((object)(phone)) ?? global::System.DBNull.Value;
+            parameters[4].Value = ((object)(mail)) ?? global::System.DBNull.Value;
+            parameters[5].Value = ((object)(address)) ?? global::System.DBNull.Value;
+            parameters[6].Value = ((object)(note)) ?? global::System.DBNull.Value;
+            parameters[7].Value = Original_ID;
+            return AdapterCommand.Execute(this.CommandCollection[2]);
+        }
+
+        public virtual int DeleteQuery(int Original_ID) {
+            global::FirebirdSql.Data.FirebirdClient.FbParameterCollection parameters = this.CommandCollection[3].Parameters;
+            parameters[0].Value = Original_ID;
+            return AdapterCommand.Execute(this.CommandCollection[3]);
         }
     }
     

@@ -73,7 +73,7 @@ namespace QUAVIVEL.Eva
         const Int32 ID1LENGTH = 8;
         #endregion
 
-        public enum EvaDtsType { DDCMP60 = 0, DDCMP60Plus, DEX60, DEX60Plus, EVADTS5A, EVADTS5B, EVADTS5C, EVADTS6 };
+        public enum EvaDtsType { DDCMP60 = 0, DDCMP60Plus, DEX60, DEX60Plus, EVADTS5A, EVADTS5B, EVADTS5C, EVADTS6, FormatoManager, DaRaccordo, Evavan3CHHeader, Evavan6CHHeader, DTS256, DTS6, DTS1x6 };
 
         #region Fields
         Int32[,,] tableLA;

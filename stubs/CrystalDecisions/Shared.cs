@@ -1,0 +1,4 @@
+// Stand-in for CrystalDecisions.Shared: the suite only names the namespace in a using directive.
+namespace CrystalDecisions.Shared
+{
+}
