@@ -11,6 +11,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Threading;
 using KeyCard.MyComponents;
+using GALLALIA.CustomControl;
 using System.IO;
 using JalveLin;
 

@@ -25,7 +25,7 @@ namespace KeyCard
         private Key KeyPrev = new Key();
         private Key KeyNew = new Key();
         private Settings mysettings;
-        private FormWriter fw;
+        private Statistics.FormWriter fw;
         private PCom.Media currentMedia;
         private PCom.FunctionCodeValue currentMediaPrev_functionCode;
         private FormLicenseNumber myFormLicenseNumber;
@@ -83,7 +83,7 @@ namespace KeyCard
 
                 mysettings.Save();
 
-                fw = new FormWriter(this);
+                fw = new Statistics.FormWriter(this);
 
                 MyPcInterface.EventSource.TimeOut += new EventHandler(EventSource_TimeOut);
                 MyPcInterface.EventSource.StatusResponseAvailable += new EventHandler<ResponseEventArgs>(EventSource_StatusResponseAvailable);
@@ -1638,7 +1638,7 @@ namespace KeyCard
             }
             catch
             {
-                e.Result = new object[1] { MBData.ImportCSVErrorCode.FileErrorOrBusy };
+                e.Result = new object[1] { MBData.ImportCSVErrorCode.csvGenericError };
             }
             finally
             {
@@ -1665,7 +1665,7 @@ namespace KeyCard
             // Only a clean import goes on to automatic formatting in CSV mode.
             switch (errorCode)
             {
-                case MBData.ImportCSVErrorCode.NoError:
+                case MBData.ImportCSVErrorCode.csvOK:
                     myAutomaticFormat = new AutomaticFormat(this.tsmShowBonus.CheckState == CheckState.Checked, true);
                     myAutomaticFormat.ShowDialog();
                     myAutomaticFormat.Dispose();

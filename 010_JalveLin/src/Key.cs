@@ -184,7 +184,7 @@ namespace JalveLin
             // matches its FunctionCode, otherwise they throw InvalidCastException.
             switch (MediaInit.FunctionCode)
             {
-                case PCom.FunctionCodeValue.StandardMedia:
+                case PCom.FunctionCodeValue.fcSale:
                     m_keyNumber = (int)((PCom.StandardMedia)MediaInit).KeyNumber;
                     m_customerCode = (int)((PCom.StandardMedia)MediaInit).CustomerCode;
                     m_departmentCode = (int)((PCom.StandardMedia)MediaInit).DepartmentCode;
@@ -211,7 +211,7 @@ namespace JalveLin
 
                 // A FreeSale reading carries no discount, credit, reward or bonus data, so those
                 // fields stay null and will differ from a key that has them set, even to zero.
-                case PCom.FunctionCodeValue.FreeSale:
+                case PCom.FunctionCodeValue.fcFreeSale:
                     m_keyNumber = (int)((PCom.FreeSale)MediaInit).KeyNumber;
                     m_customerCode = (int)((PCom.FreeSale)MediaInit).CustomerCode;
                     m_departmentCode = (int)((PCom.FreeSale)MediaInit).DepartmentCode;

@@ -474,12 +474,12 @@ namespace JalveLin
                 //Patch to subtract host event from the events to be sent via Internet only
                 fbCommand_event_key_host.CommandText = "select count(*) from \"event_key_host\"";
                 fbCommand_event_key_host.CommandType = CommandType.Text;
-                tot_event_key_host = (int)fbCommand_event_key_host.ExecuteScalar();
+                tot_event_key_host = Convert.ToInt32(fbCommand_event_key_host.ExecuteScalar());
 
                 //event_id used for update last_event_id in Aurelia when we are on serial
                 fbCommand_forbidden_id.CommandText = "select count(*) from \"event\" where \"type\" = " + 111.ToString();
                 fbCommand_forbidden_id.CommandType = CommandType.Text;
-                forbidden_id = (int)fbCommand_forbidden_id.ExecuteScalar();
+                forbidden_id = Convert.ToInt32(fbCommand_forbidden_id.ExecuteScalar());
 
                 res = (int)syncro_buffer - tot_event_key_host - forbidden_id;
 

@@ -36,7 +36,7 @@ namespace JalveLin
                 // The exception filter matches FbException exactly, so only database errors are
                 // shown to the user. Any other error is silently swallowed, and a failed query
                 // still returns 0, which KeyTableEmpty then reads as an empty table.
-                nkeys = (Int32)dbCommand.ExecuteScalar();
+                nkeys = Convert.ToInt32(dbCommand.ExecuteScalar());
                 fbMizipsuiteConnection.Close();
             }
             catch (Exception ex)
@@ -219,7 +219,7 @@ namespace JalveLin
                 }
                 else
                 {
-                    isKey = (Int32)dbCommand.ExecuteScalar();
+                    isKey = Convert.ToInt32(dbCommand.ExecuteScalar());
                 }
             }
             catch
@@ -957,7 +957,7 @@ namespace JalveLin
                 }
                 else
                 {
-                    isKey = (Int32)dbCommand.ExecuteScalar();
+                    isKey = Convert.ToInt32(dbCommand.ExecuteScalar());
                 }
             }
             catch

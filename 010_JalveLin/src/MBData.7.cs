@@ -365,7 +365,7 @@ namespace JalveLin
                 fbCommand.CommandText = "select count(*) CNT from rdb$relations where rdb$relation_name = 'MasterEvent'";
                 fbCommand.CommandType = CommandType.Text;
 
-                int result = (int)fbCommand.ExecuteScalar();
+                int result = Convert.ToInt32(fbCommand.ExecuteScalar());
                 fbConnection.Close();
                 // Only an exact count of 1 counts as a match; 0 falls through to the newer-layout
                 // checks.
@@ -377,7 +377,7 @@ namespace JalveLin
                 {
                     fbConnection.Open();
                     fbCommand.CommandText = "select count(*) CNT from rdb$relations where rdb$relation_name = 'DB_VER'";
-                    result = (int)fbCommand.ExecuteScalar();
+                    result = Convert.ToInt32(fbCommand.ExecuteScalar());
                     fbConnection.Close();
                     if (result == 1)
                     {
@@ -385,7 +385,7 @@ namespace JalveLin
                         // The 'user' table is what separates the Norrario Suite layouts from a plain
                         // Maxibox database that also has DB_VER.
                         fbCommand.CommandText = "select count(*) CNT from rdb$relations where rdb$relation_name = 'user'";
-                        result = (int)fbCommand.ExecuteScalar();
+                        result = Convert.ToInt32(fbCommand.ExecuteScalar());
                         fbConnection.Close();
                         if (result == 1)
                         {

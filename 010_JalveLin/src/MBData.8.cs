@@ -485,7 +485,7 @@ namespace JalveLin
                  if (Convert.IsDBNull(fbCommand.ExecuteScalar()))
                      ret = -1;
                  else
-                     ret = (int)fbCommand.ExecuteScalar();
+                     ret = Convert.ToInt32(fbCommand.ExecuteScalar());
              }
              catch
              {

@@ -226,7 +226,6 @@ namespace Statistics
             this.tsbLast = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
             this.numericControl = new System.Windows.Forms.NumericUpDown();
-            this.oleDbConnection1 = new System.Data.OleDb.OleDbConnection();
             this.previewControl = new System.Windows.Forms.PrintPreviewControl();
             this.timerCyvaRa = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1.SuspendLayout();

@@ -161,8 +161,8 @@ class Reader:
         c = self.credit(new)
         if c is not None and c < 0 and not self.neg:
             return NOT_EXE, bytes([ERR_RANGE])
-        if c is not None and not par & 4:  # WriteParameter bit 2: CounterInibition
-            self.counter += max(0, c - (old or 0))
+        if c is not None and not par & 4:  # WriteParameter bits: 0 AbsoluteCounter, 2 CounterInibition
+            self.counter += c if par & 1 else max(0, c - (old or 0))
         k['data'], k['code'] = new, self.op
         self.save_key()
         return EXE, b''
