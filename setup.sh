@@ -14,3 +14,7 @@ fbclient=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
 [ -e /usr/lib/libfbembed.so ] || ln -s "$fbclient" /usr/lib/libfbembed.so
 # The serial cable stand-in: lets Mono open a pseudo-terminal as a serial port (stubs/SerialCable).
 gcc -shared -fPIC -o stubs/SerialCable/libserialcable.so stubs/SerialCable/serialcable.c -ldl
+# The working database where the default settings look for it, and the empty template that the
+# database Reset and Export copy (db_empty/ beside the program: Suite.csproj copies it there).
+bash create-database.sh "$HOME/GALLALIA/NorraRio Suite/database/mizipsuite.fdb"
+bash create-database.sh db_empty/NorraRioSuiteEmpty.fdb

@@ -244,15 +244,15 @@ namespace KeyCard
             }
         }
         /// <summary>
-        /// Accepted when RangeTools calls the medium writable or it is DiagnosticsRam. It is always
-        /// refused when the reader's current medium is ExtendedMediumRam. That last test reads
+        /// Accepted when RangeTools calls the medium writable or it is fcSale. It is always
+        /// refused when the reader's current medium is fcUnknown. That last test reads
         /// MyPcInterface, not the argument.
         /// </summary>
         bool AutomaticFormatCheck(Media media)
         {
             return (RangeTools.IsKeyWritable(media)                         ||
-                    media.FunctionCode == FunctionCodeValue.DiagnosticsRam) &&
-                   MyPcInterface.CurrentMedia.FunctionCode != FunctionCodeValue.ExtendedMediumRam;
+                    media.FunctionCode == FunctionCodeValue.fcSale) &&
+                   MyPcInterface.CurrentMedia.FunctionCode != FunctionCodeValue.fcUnknown;
         }
         
         private delegate void MediaFunctionDelegate(Media m, StatusResponse s);
@@ -367,7 +367,7 @@ namespace KeyCard
 
                 // Keys other than Mifare take at most six digits (999999). A larger number aborts
                 // this write and the key is disarmed.
-                if(MyPcInterface.CurrentMedia.Tech != KeyTypeValue.Mifare && _keyNumber > 999999) 
+                if(MyPcInterface.CurrentMedia.Tech != KeyTypeValue.KtMifare && _keyNumber > 999999) 
                 {
                     sslInfo.Text = Language.Stringhe.ScritturaNonEseguita;
                     write = false;
@@ -450,7 +450,7 @@ namespace KeyCard
             if (!mzsDB.ValidationCustomerDepartment((int)myMedia.CustomerCode, (int)myMedia.DepartmentCode, (int)myMedia.KeyNumber))
                 return;
 
-            if (statusResponse.CodesStatus == CodesStatusValue.WrongOperatorCode)
+            if (statusResponse.CodesStatus == CodesStatusValue.WrongCode)
             {
                 DialogResult chiavecestoreerrato = MessageBox.Show(Language.Stringhe.ChiaveConCodiceGestoreErrato + ". " + Language.Stringhe.VuoiContinuare,
                                                                     Language.Stringhe.Attenzione, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -525,7 +525,7 @@ namespace KeyCard
 
             switch (myMedia.FunctionCode)
             {
-                case PCom.FunctionCodeValue.SaleKey:
+                case PCom.FunctionCodeValue.fcSale:
                     KeyNew.KeyNumber = (int)myMedia.KeyNumber;
                     KeyNew.CustomerCode = (int)myMedia.CustomerCode;
                     KeyNew.DepartmentCode = (int)myMedia.DepartmentCode;
@@ -798,7 +798,7 @@ namespace KeyCard
                 if (e.Result.ThreePurseKey)
                 {
                     sslInfo.Text = Language.Stringhe.ChiaveTreBorsellini;
-                    if (e.Result.KeyType != KeyTypeValue.Mifare)
+                    if (e.Result.KeyType != KeyTypeValue.KtMifare)
                         return;
                 }
 
@@ -807,17 +807,17 @@ namespace KeyCard
                 // replaces it.
                 if (e.Result.CodesCorrupted)
                 {
-                    ((Media)myMedia).MediaType = MediaTypeValue.MediaGenericaIntestata;
+                    ((Media)myMedia).MediaType = MediaTypeValue.mtBase;
                     AutomaticFormatManager(new StandardMedia(), e.Result);
                 }
                 else
                 {
                     // The wrong-operator-code case is handled when MediaAvailable arrives.
-                    if (e.Result.CodesStatus == CodesStatusValue.WrongOperatorCode)
+                    if (e.Result.CodesStatus == CodesStatusValue.WrongCode)
                     {
                         return;
                     }
-                    ((Media)myMedia).MediaType = MediaTypeValue.MediaGenericaPuntuale;
+                    ((Media)myMedia).MediaType = MediaTypeValue.mtBase;
                 }
             }
         }
@@ -826,7 +826,7 @@ namespace KeyCard
         {
             // With a wrong operator code the data read is not used; a blank medium takes its
             // place. WriteKey then asks for confirmation through the operator-code prompt.
-            if (eREV.Result.CodesStatus == CodesStatusValue.WrongOperatorCode)
+            if (eREV.Result.CodesStatus == CodesStatusValue.WrongCode)
                 AutomaticFormatManager(new StandardMedia(), eREV.Result);
             else
             {
@@ -857,13 +857,13 @@ namespace KeyCard
 
                     // A ReadRequest error keeps its message across key removal; WrongCRC lets the
                     // next removal replace it.
-                    if (e.ErrorCode == ErrorByteValue.ReadRequest)
+                    if (e.ErrorCode == ErrorByteValue.errRead)
                     {
                         sslInfo.Text = Language.Stringhe.ScritturaNonEseguita;
                         KeepErrorMessage = true;
                         sslInfo.Image = null;                        
                     }
-                    if (e.ErrorCode == ErrorByteValue.WrongCRC)
+                    if (e.ErrorCode == ErrorByteValue.errGeneric)
                     {
                         sslInfo.Text = Language.Stringhe.ScritturaNonEseguita;
                         KeepErrorMessage = false;

@@ -777,7 +777,7 @@ namespace KeyCard
             try
             {
                 if (MyPcInterface.KeyPresent)
-                    if (MyPcInterface.CurrentMedia.FunctionCode == FunctionCodeValue.BlackList)
+                    if (MyPcInterface.CurrentMedia.FunctionCode == FunctionCodeValue.fcBlackList)
                     {
                         BlackListKey bl = MyPcInterface.CurrentMedia as BlackListKey;
                         if (bl != null)
@@ -847,7 +847,7 @@ namespace KeyCard
         private void EventSource_ErrorReceived(object sender, PCom.ErrorEventArgs e)
         {
             // A key removed mid-write abandons the write, including a two-key write in progress.
-            if (e.ErrorCode == ErrorByteValue.KeyRemoved)
+            if (e.ErrorCode == ErrorByteValue.errKeyNotPresent)
             {
                 tslInfo.Text = Language.Stringhe.ScritturaNonEseguita;
                 m_writeStatus = BLWriteStatus.BLNone;
@@ -871,7 +871,7 @@ namespace KeyCard
                     // any other key type the write is refused before any state changes.
                     if (k > 999999)
                     {
-                        if (MyPcInterface.CurrentMedia.Tech != KeyTypeValue.MifareUltralight)
+                        if (MyPcInterface.CurrentMedia.Tech != KeyTypeValue.KtMifare)
                         {
                             MessageBox.Show(Language.Stringhe.SoloMifare, Language.Stringhe.Attenzione, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
@@ -900,15 +900,15 @@ namespace KeyCard
                     txtID2.Text = "";
                     tslInfo.Text = Language.Stringhe.ScritturaInCorso;
                     tslInfo.Image = Resources.status_anim;
-                    if (MyPcInterface.CurrentMedia.Tech == KeyTypeValue.MifareUltralight)
+                    if (MyPcInterface.CurrentMedia.Tech == KeyTypeValue.KtMifare)
                     {
-                        MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.MifareUltralight),writePar);
+                        MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.KeyMifare),writePar);
                     }
                     else
                         if (keyList.Length <= 250)
                         {
                             m_startSingleWrite = true;
-                            MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.SingleBL),writePar);
+                            MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.Single),writePar);
                         }
                         else
                         {
@@ -944,7 +944,7 @@ namespace KeyCard
             }
             // m_keyPresent feeds the removal and insertion waits in MultiWriteManager.
             m_keyPresent = e.Result.KeyPresent;
-            if (e.Result.KeyAction == StatusResponse.KeyActionStatus.Reading)
+            if (e.Result.KeyAction == StatusResponse.KeyActionStatus.KEY_READING)
             {
                 tslStatus.Text = Language.Stringhe.LetturaInCorso;
                 if (tslStatus.Image == null)
@@ -958,32 +958,32 @@ namespace KeyCard
                     tslStatus.Image = null;
                     // Standard keys are accepted with any function code. Mifare Ultralight keys
                     // are accepted only with the codes listed.
-                    if (e.Result.KeyType == KeyTypeValue.Standard ||
-                       (e.Result.KeyType == KeyTypeValue.MifareUltralight &&
-                        (e.Result.FunctionCode == FunctionCodeValue.BlackList
-                        || e.Result.FunctionCode == FunctionCodeValue.DataKey
-                        || e.Result.FunctionCode == FunctionCodeValue.PrintDataLevel1
-                        || e.Result.FunctionCode == FunctionCodeValue.PrintDataLevel2
-                        || e.Result.FunctionCode == FunctionCodeValue.SetupKey)))
+                    if (e.Result.KeyType == KeyTypeValue.ktTitan ||
+                       (e.Result.KeyType == KeyTypeValue.KtMifare &&
+                        (e.Result.FunctionCode == FunctionCodeValue.fcBlackList
+                        || e.Result.FunctionCode == FunctionCodeValue.fcDatakey
+                        || e.Result.FunctionCode == FunctionCodeValue.fcEDDatakeyDet
+                        || e.Result.FunctionCode == FunctionCodeValue.fcEDDatakeyRip
+                        || e.Result.FunctionCode == FunctionCodeValue.fcSetupKey)))
                     {
                         CheckOperatorCode(e.Result.CodesStatus);
                         switch (e.Result.CodesStatus)
                         {
-                            case CodesStatusValue.CC_NA:
-                            case CodesStatusValue.NC_AC:
+                            case CodesStatusValue.CodesOK:
+                            case CodesStatusValue.PreviousCode:
                                 tslStatus.Text = Language.Stringhe.ChiavePresente;
                                 CurrentKeyWritable = true;
                                 break;
-                            case CodesStatusValue.NC_NA:
+                            case CodesStatusValue.DefaultCode:
                                 tslStatus.Text = Language.Stringhe.ChiavePresente;
                                 CurrentKeyWritable = true;
                                 break;
-                            case CodesStatusValue.CC_NC:
+                            case CodesStatusValue.WrongCode:
                                 tslStatus.Text = Language.Stringhe.CodiceGestoreErrato
                                                  + ". " + Language.Stringhe.RimuovereChiave;
                                 CurrentKeyWritable = false;
                                 if (
-								   e.Result.FunctionCode == FunctionCodeValue.BlackList)
+								   e.Result.FunctionCode == FunctionCodeValue.fcBlackList)
                                 {
                                     tsmWriteKey.Enabled = false;
                                     btnStartWrite.Enabled = false;
@@ -1063,7 +1063,7 @@ namespace KeyCard
                 }
                 if (m_startSingleWrite)
                     return;
-                if (e.CurrentMedia.FunctionCode == FunctionCodeValue.BlackList)
+                if (e.CurrentMedia.FunctionCode == FunctionCodeValue.fcBlackList)
                 {
                     // After a two-key write the merged list is already shown, and a single half
                     // must not replace it.
@@ -1077,22 +1077,22 @@ namespace KeyCard
                     txtID1.Text = txtID2.Text = "";
                     switch (e.CurrentMedia.FunctionCode)
                     {
-                        case FunctionCodeValue.PrintData:
+                        case FunctionCodeValue.fcFentaNexKey:
                             break;
-                        case FunctionCodeValue.DataKey:
+                        case FunctionCodeValue.fcDatakey:
                             txtFunctionCode.Text = "Data Key";
                             break;
-                        case FunctionCodeValue.SetupKey:
+                        case FunctionCodeValue.fcSetupKey:
                             txtFunctionCode.Text = "Setup Key";
                             break;
-                        case FunctionCodeValue.BlackList:
+                        case FunctionCodeValue.fcBlackList:
                             break;
-                        case FunctionCodeValue.Backup:
+                        case FunctionCodeValue.fcUnknown:
                             break;
-                        case FunctionCodeValue.PrintDataLevel1:
+                        case FunctionCodeValue.fcEDDatakeyDet:
                             txtFunctionCode.Text = "Print level 1 Data Key";
                             break;
-                        case FunctionCodeValue.PrintDataLevel2:
+                        case FunctionCodeValue.fcEDDatakeyRip:
                             txtFunctionCode.Text = "Print level 2 Data Key";
                             break;
                     }
@@ -1116,7 +1116,7 @@ namespace KeyCard
             lvwCurrentMedia.SuspendLayout();
             switch (bl.BlackListType)
             {
-                case BlackListTypeValue.MifareUltralight:
+                case BlackListTypeValue.KeyMifare:
                     Key1 = false; Key2 = false;
                     KeyQueue.Clear();
                     foreach (uint l in bl.KeyList)
@@ -1127,7 +1127,7 @@ namespace KeyCard
                     txtID2.Text = "";
                     txtKeyCounter.Text = lvwCurrentMedia.Items.Count.ToString("000");
                     break;
-                case BlackListTypeValue.SingleBL:
+                case BlackListTypeValue.Single:
                     Key1 = false; Key2 = false;
                     KeyQueue.Clear();
                         foreach (uint l in bl.KeyList)
@@ -1138,7 +1138,7 @@ namespace KeyCard
                     txtID2.Text = "";
                     txtKeyCounter.Text = lvwCurrentMedia.Items.Count.ToString("000");
                     break;
-                case BlackListTypeValue.FirstBL:
+                case BlackListTypeValue.Key1:
                     txtFunctionCode.Text = "Black List 1";
                     id1 = bl.BlackListID;
                     KeyQueue1.Clear();
@@ -1147,7 +1147,7 @@ namespace KeyCard
                     Key1 = true;
                     txtID1.Text = id1.ToString();
                     break;
-                case BlackListTypeValue.LastBL:
+                case BlackListTypeValue.Key2:
                     txtFunctionCode.Text = "Black List 2";
                     id2 = bl.BlackListID;
                     KeyQueue2.Clear();
@@ -1287,7 +1287,7 @@ namespace KeyCard
 
         private void button2_Click(object sender, EventArgs e)
         {
-            MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.SingleBL),writePar);
+            MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.Single),writePar);
         }
 
         private void tstExport_Click(object sender, EventArgs e)
@@ -1321,17 +1321,17 @@ namespace KeyCard
             }
             switch (CodeStatus)
             {
-                case CodesStatusValue.CC_NA:
+                case CodesStatusValue.CodesOK:
                     txtOperatorCode.BackColor = Color.Green;
                     txtOperatorCode.Text = "";
                     break;
-                case CodesStatusValue.NC_AC:
+                case CodesStatusValue.PreviousCode:
                     txtOperatorCode.BackColor = Color.Yellow;
                     break;
-                case CodesStatusValue.NC_NA:
+                case CodesStatusValue.DefaultCode:
                     txtOperatorCode.BackColor = Color.Blue;
                     break;
-                case CodesStatusValue.CC_NC:
+                case CodesStatusValue.WrongCode:
                     txtOperatorCode.BackColor = Color.Red;
                     break;
             }
@@ -1372,28 +1372,28 @@ namespace KeyCard
             {
                 // A standard key holds at most 250 numbers. A longer list yields null here and has
                 // to go through FirstBL and LastBL.
-                case BlackListTypeValue.SingleBL:
+                case BlackListTypeValue.Single:
                     if (keyNums.Length > 250)
                         return null;
                     bl.BlackListID = (uint)r.Next();
-                    bl.BlackListType = BlackListTypeValue.SingleBL;
+                    bl.BlackListType = BlackListTypeValue.Single;
                     bl.KeyList = keyNums;
                     break;
                 // The two-key path starts only when the extracted list exceeds 250, so the source
                 // holds the 250 numbers copied. Array.Copy needs bl.KeyList to already have room
                 // for 250 entries. Because the list is sorted, the first key gets the 250 lowest
                 // numbers.
-                case BlackListTypeValue.FirstBL:
+                case BlackListTypeValue.Key1:
                     // A fresh ID is drawn per two-key set. DisplayKey treats two halves as one
                     // list only when their IDs are equal.
                     m_newID = (uint)r.Next();
                     bl.BlackListID = m_newID;
-                    bl.BlackListType = BlackListTypeValue.FirstBL;
+                    bl.BlackListType = BlackListTypeValue.Key1;
                     Array.Copy(keyNums, bl.KeyList, 250);
                     break;
-                case BlackListTypeValue.LastBL:
+                case BlackListTypeValue.Key2:
                     bl.BlackListID = m_newID;
-                    bl.BlackListType = BlackListTypeValue.LastBL;
+                    bl.BlackListType = BlackListTypeValue.Key2;
                     // The second half is shifted to start at index 0. For example, 420 numbers put
                     // indices 0..249 on the first key and keyNums[250..419] on the second key at
                     // 0..169.
@@ -1402,7 +1402,7 @@ namespace KeyCard
                     break;
                 // Mifare Ultralight takes the whole list on one key, up to MAXBLLENGTH (500)
                 // numbers. A longer list yields null.
-                case BlackListTypeValue.MifareUltralight:
+                case BlackListTypeValue.KeyMifare:
                     if (keyNums.Length > MAXBLLENGTH)
                         return null;
                     bl.BlackListID = (uint)r.Next();
@@ -1453,7 +1453,7 @@ namespace KeyCard
             {
                 case BLWriteStatus.WritingBL1:
                     Key1 = Key2 = false;
-                    MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.FirstBL),writePar);
+                    MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.Key1),writePar);
                     m_writeStatus = BLWriteStatus.BL1OK;
                     break;
                 // Removal is required before the second half is written. Without this wait the
@@ -1478,7 +1478,7 @@ namespace KeyCard
                     tslInfo.Image = Resources.status_anim;
                     // LastBL reuses the m_newID set by the FirstBL call, so both keys carry the
                     // same ID. DisplayKey merges the two halves only when their IDs match.
-                    MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.LastBL),writePar);
+                    MyPcInterface.WriteKey(GetBlackListKey(BlackListTypeValue.Key2),writePar);
                     m_writeStatus = BLWriteStatus.BL2OK;
                     break;
                 case BLWriteStatus.BL2OK:
@@ -1536,7 +1536,7 @@ namespace KeyCard
         private void tsmSetupKey_Click(object sender, EventArgs e)
         {
                 StandardMedia sm = new StandardMedia();
-                sm.FunctionCode = FunctionCodeValue.SetupKey;
+                sm.FunctionCode = FunctionCodeValue.fcSetupKey;
                 sm.KeyNumber = 1;
                 MyPcInterface.WriteKey(sm,writePar);
                 lvwCurrentMedia.Items.Clear();

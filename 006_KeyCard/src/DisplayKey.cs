@@ -47,7 +47,7 @@ namespace KeyCard
         private Point pntCustomerCode;
         private Point pntDepartmentCode;
         private bool negative = false;
-        private FunctionCodeValue _currentFunction = FunctionCodeValue.Vendita;
+        private FunctionCodeValue _currentFunction = FunctionCodeValue.fcSale;
         private DisplayStatus statusDisplay = DisplayStatus.KeyNotPresent;
         
         private MaskedTextBox _ckNumber;
@@ -183,7 +183,7 @@ namespace KeyCard
         private void SetUserInterface(FunctionCodeValue f)
         {
             _currentFunction = f;
-            if (f == FunctionCodeValue.Ricarica)
+            if (f == FunctionCodeValue.fcRevalue)
             {
                 lblKeyNumber.Text = Language.Stringhe.NumeroChiave;
                 txtKeyNumber.Mask = "000000";
@@ -253,7 +253,7 @@ namespace KeyCard
             }
 
             // Applied after either branch so a token key always gets the token label and mask.
-            if (_currentFunction == FunctionCodeValue.TokenKey)
+            if (_currentFunction == FunctionCodeValue.fcTokenKey)
             {
                 lblCredit.Text = Language.Stringhe.Gettoni;
                 // ValidaCredito narrows this three-digit entry to 0 through 7 tokens.
@@ -292,7 +292,7 @@ namespace KeyCard
 
             gbxBonusRewards.Enabled = false;
             CleanBonus();
-            SetUserInterface(FunctionCodeValue.Vendita);
+            SetUserInterface(FunctionCodeValue.fcSale);
             txtOperatorCode.Enabled = false;
             lblOperatorCode.Enabled = false;
             txtOperatorCode.BackColor = Color.FromKnownColor(KnownColor.Control);
@@ -446,7 +446,7 @@ namespace KeyCard
                 }
 
                 //********* BONUS CREDIT **********
-                if (myM.Tech == KeyTypeValue.Mifare)
+                if (myM.Tech == KeyTypeValue.KtMifare)
                 {
                     if(wrongOperatorCode)
                     {
@@ -513,17 +513,17 @@ namespace KeyCard
                 // enabled in every case.
                 switch (CodeStatus)
                 {
-                    case CodesStatusValue.Ok:
+                    case CodesStatusValue.CodesOK:
                         txtOperatorCode.BackColor = System.Drawing.Color.Green;
                         txtOperatorCode.Text = "";
                         break;
-                    case CodesStatusValue.Generic:
+                    case CodesStatusValue.DefaultCode:
                         txtOperatorCode.BackColor = System.Drawing.Color.Yellow;
                         break;
-                    case CodesStatusValue.OlderViewer:
+                    case CodesStatusValue.PreviousCode:
                         txtOperatorCode.BackColor = System.Drawing.Color.Blue;
                         break;
-                    case CodesStatusValue.OlderKeyCard:
+                    case CodesStatusValue.WrongCode:
                         txtOperatorCode.BackColor = System.Drawing.Color.Red;
                         break;
                 }
@@ -549,7 +549,7 @@ namespace KeyCard
             SetUserInterface(myM.FunctionCode);
             string sMask = "";
 
-            if (myM.Tech == KeyTypeValue.Mifare)
+            if (myM.Tech == KeyTypeValue.KtMifare)
             {
                 m_mifarePresent = true;
                 sMask = "0000000";
@@ -577,9 +577,9 @@ namespace KeyCard
             switch (myM.FunctionCode)
             {
                 #region vendita
-                case PCom.FunctionCodeValue.Vendita:
+                case PCom.FunctionCodeValue.fcSale:
                     myData = new KeycardUserData();
-                    myResult = mzsDB.SearchKeyWithUserData(myS.CustomerCode, myS.DepartmentCode, myS.KeyNumber, myData);
+                    myResult = mzsDB.SearchKeyWithUserData(myS.CustomerCode, myS.DepartmentCode, (int)myS.KeyNumber, myData);
                     pbBlackList.Visible = Convert.ToBoolean(myData.BL);
                     tipBL.SetToolTip(pbBlackList, Language.Stringhe.ChiaveINBL);
 
@@ -678,10 +678,10 @@ namespace KeyCard
                     break;
                 #endregion
                 #region chiave gratis
-                case PCom.FunctionCodeValue.ChiaveGratis:
+                case PCom.FunctionCodeValue.fcFreeSale:
                     PCom.FreeSale myF = myM as PCom.FreeSale;
                     myData = new KeycardUserData();
-                    myResult = mzsDB.SearchKeyWithUserData(myF.CustomerCode, myF.DepartmentCode, myF.KeyNumber, myData);
+                    myResult = mzsDB.SearchKeyWithUserData(myF.CustomerCode, myF.DepartmentCode, (int)myF.KeyNumber, myData);
 
                     pbBlackList.Visible = Convert.ToBoolean(myData.BL);
                     tipBL.SetToolTip(pbBlackList, Language.Stringhe.ChiaveINBL);
@@ -742,7 +742,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region programmazione
-                case PCom.FunctionCodeValue.Programmazione:
+                case PCom.FunctionCodeValue.fcProgramming:
 
                     PCom.ProgrammingKey myP = myM as PCom.ProgrammingKey;
                     
@@ -786,7 +786,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region ricarica
-                case PCom.FunctionCodeValue.Ricarica:
+                case PCom.FunctionCodeValue.fcRevalue:
 
                     PCom.RevalueKey myR = myM as PCom.RevalueKey;
                     // The function combo is locked; recharge is not one of its entries.
@@ -819,7 +819,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region reset
-                case PCom.FunctionCodeValue.Reset:
+                case PCom.FunctionCodeValue.fcReset:
                     icFunctionCode.Enabled = true;
                     icFunctionCode.Read = Language.Stringhe.ResetDatiStorici;
                     icFunctionCode.SetCombo(3);
@@ -833,7 +833,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region none
-                case PCom.FunctionCodeValue.NotPresent:
+                case PCom.FunctionCodeValue.fcUnknown:
                     icFunctionCode.Disable();
                     icCredit.Disable();
                     icKeyNumber.Disable();
@@ -845,7 +845,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region freekey
-                case PCom.FunctionCodeValue.AutoFreeKey:
+                case PCom.FunctionCodeValue.fcAutoFreeKey:
                     PCom.AutoFreeKey myAP = myM as PCom.AutoFreeKey;
 
 
@@ -868,7 +868,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region tokenkey
-                case PCom.FunctionCodeValue.TokenKey:
+                case PCom.FunctionCodeValue.fcTokenKey:
                     PCom.TokenKey myTK = myM as PCom.TokenKey;
 
                     icFunctionCode.Enabled = true;
@@ -894,7 +894,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region dataKey
-                case PCom.FunctionCodeValue.Datakey:
+                case PCom.FunctionCodeValue.fcDatakey:
                     icFunctionCode.Enabled = true;
                     // Replaces the list with the two special entries. GetKey detects this state by
                     // the item count of 2.
@@ -909,7 +909,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region setupkey
-                case PCom.FunctionCodeValue.Setupkey:
+                case PCom.FunctionCodeValue.fcSetupKey:
                     icFunctionCode.Enabled = true;
                     InitializeSpecialComboBox();
                     icFunctionCode.Read = "Setup Key";
@@ -922,7 +922,7 @@ namespace KeyCard
                     break;
                 #endregion
                 #region blacklistkey
-                case PCom.FunctionCodeValue.BlackList:
+                case PCom.FunctionCodeValue.fcBlackList:
                     icFunctionCode.Enabled = false;
                     InitializeSpecialComboBox();
                     icFunctionCode.Read = "Black List Key";
@@ -935,7 +935,7 @@ namespace KeyCard
                     break; 
                 #endregion
                 #region Maxibox - Rete - Licenze
-                case FunctionCodeValue.LicenseMaxibox:
+                case FunctionCodeValue.fcLicense:
                     icFunctionCode.Read = Language.Stringhe.CartaDiLicenza;
                     // There is only one item, so neither the two-item special check nor the
                     // standard-list item-count checks apply.
@@ -953,7 +953,7 @@ namespace KeyCard
                     lblMrCredit.Text = ((PCom.LicenseKey)myM).NumberOfLicense.ToString();
                     lblMrCredit.Enabled = true;
                     break;
-                case FunctionCodeValue.LicenseMaxiNet:
+                case FunctionCodeValue.fcLicense2:
                     icFunctionCode.Read = Language.Stringhe.CartaDiLicenza;
                     cboFunctionCode.Items.Clear();
                     cboFunctionCode.Items.Add(icFunctionCode.Read);
@@ -1265,7 +1265,7 @@ namespace KeyCard
                     else
                     {
                         StandardMedia k = new StandardMedia();
-                        k.FunctionCode = FunctionCodeValue.Setupkey;
+                        k.FunctionCode = FunctionCodeValue.fcSetupKey;
                         key = k;
                     }
                     return true;
@@ -1275,7 +1275,7 @@ namespace KeyCard
                 // entry.
                 switch (_currentFunction)
                 {
-                    case FunctionCodeValue.Ricarica:
+                    case FunctionCodeValue.fcRevalue:
                         RevalueKey rk = new RevalueKey();
                         // Recharge fields are checked one by one. The first failure sets its error
                         // icon and returns false.
@@ -1361,7 +1361,7 @@ namespace KeyCard
                             // enabled; otherwise the StandardMedia default stays.
                             if (gbxBonusRewards.Enabled)
                             {
-                                k.MediaType = MediaTypeValue.CreditCloseOut;
+                                k.MediaType = MediaTypeValue.mtExtra;
 
                                 // These are called only to refresh the error icons, and their
                                 // Cancel results are discarded. Text that does not convert makes
@@ -1408,7 +1408,7 @@ namespace KeyCard
                             {
                                 #region vendita
                                 case FcOrder.Vendita:
-                                    k.FunctionCode = FunctionCodeValue.Vendita;
+                                    k.FunctionCode = FunctionCodeValue.fcSale;
                                     // When the key number box is disabled, the identity fields are
                                     // carried over from the media that was read. That media must
                                     // then be a StandardMedia; any other type throws and GetKey
@@ -1425,7 +1425,7 @@ namespace KeyCard
                                 #endregion
                                 #region chiave gratis
                                 case FcOrder.ChiaveGratis:
-                                    k.FunctionCode = FunctionCodeValue.ChiaveGratis;
+                                    k.FunctionCode = FunctionCodeValue.fcFreeSale;
                                     key = k.ToFreeSale();
                                     break;
                                 #endregion
@@ -1569,12 +1569,12 @@ namespace KeyCard
                     int ck=0, dk=0, k=0;
                     switch (key.FunctionCode)
                     { 
-                        case PCom.FunctionCodeValue.Vendita:
+                        case PCom.FunctionCodeValue.fcSale:
                             ck = (key as PCom.StandardMedia).CustomerCode;
                             dk = (key as PCom.StandardMedia).DepartmentCode;
                             k = (int )(key as PCom.StandardMedia).KeyNumber;
                             break;
-                        case PCom.FunctionCodeValue.ChiaveGratis:
+                        case PCom.FunctionCodeValue.fcFreeSale:
                             ck = (key as PCom.FreeSale).CustomerCode;
                             dk = (key as PCom.FreeSale).DepartmentCode;
                             k = (int)((key as PCom.FreeSale).KeyNumber);
@@ -1837,7 +1837,7 @@ namespace KeyCard
                 // In the recharge layout this box holds the customer code, and for a sale without
                 // negative credit it holds a credit; both use the 65535 check. A token key (index
                 // 5) allows 0 to 7 tokens. Every other case uses the negative credit rule.
-                if (_currentFunction == FunctionCodeValue.Ricarica ||
+                if (_currentFunction == FunctionCodeValue.fcRevalue ||
                     (!NegativeCredit &&
                     cboFunctionCode.SelectedIndex != 5)
                     )

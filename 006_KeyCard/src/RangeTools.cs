@@ -192,25 +192,11 @@ namespace KeyCard
 		{
 			bool result = false;
 
-			// Only DaylightStart returns true; the listed codes and any unlisted code return
-			// false.
+			// Only fcSale returns true; any other code returns false.
 			switch (media.FunctionCode)
 			{
-				case FunctionCodeValue.DaylightStart:
+				case FunctionCodeValue.fcSale:
 					result = true;
-					break;
-
-				case FunctionCodeValue.Master:
-				case FunctionCodeValue.Mecha:
-				case FunctionCodeValue.ExternalAuthentication:
-				case FunctionCodeValue.Credit:
-				case FunctionCodeValue.DaylightEnd:
-				case FunctionCodeValue.Programming:
-				case FunctionCodeValue.PassKeyForUpDate:
-				case FunctionCodeValue.PassKeyForErase:
-				case FunctionCodeValue.DepartmentCode:
-				case FunctionCodeValue.InspectionOfInformationInTheLock: // 施錠内情報点検鍵 V5
-				case FunctionCodeValue.DepartmentCodeAndCancel:
 					break;
 			}
 

@@ -718,14 +718,14 @@ namespace KeyCard
             string result = string.Empty;
             switch (value)
             {
-                case PCom.PurseValue.Purse:
-                case PCom.PurseValue.Purse1:
+                case PCom.PurseValue.pNoPurse:
+                case PCom.PurseValue.pPurse1:
                     result = Language.Stringhe.Borsellino + " 1";
                     break;
-                case PCom.PurseValue.Purse2:
+                case PCom.PurseValue.pPurse2:
                     result = Language.Stringhe.Borsellino + " 2";
                     break;
-                case PCom.PurseValue.Purse3:
+                case PCom.PurseValue.pPurse3:
                     result = Language.Stringhe.Borsellino + " 3";
                     break;
             }
@@ -737,9 +737,9 @@ namespace KeyCard
             // Item order must match the index-to-purse mapping used in Load and SaveSettings.
             object[] items = new object[3]
             {
-                PurseValueToString(PCom.PurseValue.Purse1) + " / " + Language.Stringhe.Unico,
-                PurseValueToString(PCom.PurseValue.Purse2),
-                PurseValueToString(PCom.PurseValue.Purse3)
+                PurseValueToString(PCom.PurseValue.pPurse1) + " / " + Language.Stringhe.Unico,
+                PurseValueToString(PCom.PurseValue.pPurse2),
+                PurseValueToString(PCom.PurseValue.pPurse3)
             };
             cbPurse.SuspendLayout();
             cbPurse.Items.Clear();
@@ -782,17 +782,17 @@ namespace KeyCard
                 MyPcInterface.Codes.OperatorCode = (uint)Globals.operatorCode;
                 MyPcInterface.Codes.PreviousOperatorCode = (uint)Globals.prevOperatorCode;
                 // Purse 2 and 3 select their own value. 1, 0 or anything else selects
-                // PurseValue.Purse, not Purse1.
+                // PurseValue.pNoPurse, not Purse1.
                 switch (mySettings.Purse)
                 {
                     case 2:
-                        MyPcInterface.Codes.Purse = PCom.PurseValue.Purse2;
+                        MyPcInterface.Codes.Purse = PCom.PurseValue.pPurse2;
                         break;
                     case 3:
-                        MyPcInterface.Codes.Purse = PCom.PurseValue.Purse3;
+                        MyPcInterface.Codes.Purse = PCom.PurseValue.pPurse3;
                         break;
                     default:
-                        MyPcInterface.Codes.Purse = PCom.PurseValue.Purse;
+                        MyPcInterface.Codes.Purse = PCom.PurseValue.pNoPurse;
                         break;
                 }
             }

@@ -912,7 +912,7 @@ namespace KeyCard
             // 
             this.myDisplayKey.AutoSize = true;
             this.myDisplayKey.BonusEnabled = false;
-            this.myDisplayKey.CodeStatus = PCom.CodesStatusValue.OK;
+            this.myDisplayKey.CodeStatus = PCom.CodesStatusValue.CodesOK;
             this.myDisplayKey.Dock = System.Windows.Forms.DockStyle.Fill;
             this.myDisplayKey.Location = new System.Drawing.Point(4, 4);
             this.myDisplayKey.Margin = new System.Windows.Forms.Padding(4);

@@ -167,7 +167,7 @@ namespace KeyCard
 
             // settaggio del baudrate dedicato per la nuova pcinterface
             if (MyPcInterface.isNewPcInterface())
-                MyPcInterface.SetBaudRate(SetBaudRateCommand.Baudrate.SPEED_PROG_115200_bps);
+                MyPcInterface.SetBaudRate(SetBaudRateCommand.Baudrate.br115200);
 
             // Exact match, including the trailing spaces of the padded version string.
             if (string.Compare("PCI 1.0.1   ", e.SoftwareVersion) == 0)
@@ -368,7 +368,7 @@ namespace KeyCard
             Key initialKeyState = new Key(currentMedia);
             if (myDisplayKey.GetKey(ref currentMedia))
             {
-                if (currentMedia.FunctionCode == FunctionCodeValue.ASSIGN_KEY || currentMedia.FunctionCode == FunctionCodeValue.FREE_SALE_KEY)
+                if (currentMedia.FunctionCode == FunctionCodeValue.fcSale || currentMedia.FunctionCode == FunctionCodeValue.fcFreeSale)
                 {
                         Key currKey = new Key(currentMedia);
                         // A false result ends the write here without a message from this method.
@@ -396,17 +396,17 @@ namespace KeyCard
                 tslStatus.Text = Language.Stringhe.ScritturaInCorso;
 
                 // Charge keys are written with the operator-code check disabled.
-                if (currentMedia.FunctionCode == FunctionCodeValue.CHARGE_KEY || currentMedia.FunctionCode == FunctionCodeValue.CHARGE_KEY2)
+                if (currentMedia.FunctionCode == FunctionCodeValue.fcRevalue)
                     MyPcInterface.WriteKey(currentMedia, new WriteParameter { CheckOperatorCodeDisabled = true });
                 else
                 {
                     // All keys other than assign keys are written with the counter inhibited. Data
                     // keys also skip the operator-code check.
-                    if (currentMedia.FunctionCode != FunctionCodeValue.ASSIGN_KEY)
+                    if (currentMedia.FunctionCode != FunctionCodeValue.fcSale)
                     {
                         WriteParameter wp = new WriteParameter();
                         wp.CounterInibition = true;
-                        if (currentMedia.FunctionCode == FunctionCodeValue.DATA_KEY) wp.CheckOperatorCodeDisabled = true;
+                        if (currentMedia.FunctionCode == FunctionCodeValue.fcDatakey) wp.CheckOperatorCodeDisabled = true;
                         MyPcInterface.WriteKey(currentMedia, wp);
                     }
                     else
@@ -414,7 +414,7 @@ namespace KeyCard
                         // Turning another key type into an assign key writes an absolute counter.
                         // Rewriting an existing assign key uses the overload that takes a byte
                         // argument instead.
-                        if (MyPcInterface.CurrentMedia.FunctionCode != FunctionCodeValue.ASSIGN_KEY)
+                        if (MyPcInterface.CurrentMedia.FunctionCode != FunctionCodeValue.fcSale)
                         {
                             WriteParameter wp = new WriteParameter();
                             wp.CounterInibition = false;
@@ -612,8 +612,8 @@ namespace KeyCard
                         // && binds tighter than ||, so this matches any ATMEL key or a MIFARE card
                         // of size 4K. The format commands stay disabled until
                         // SetMediaStatus(false) runs on key removal.
-                        if (e.Result.KeyType == KeyTypeValue.ATMEL || e.Result.KeyType == KeyTypeValue.MIFARE
-                            && e.Result.MifareSize == MifareSize.SIZE_4K)
+                        if (e.Result.KeyType == KeyTypeValue.ktAtmel || e.Result.KeyType == KeyTypeValue.KtMifare
+                            && e.Result.MifareSize == MifareSize.sz4K)
                         {
                             tsbFormat.Enabled = false;
                             tsmFormat.Enabled = false;
@@ -621,9 +621,9 @@ namespace KeyCard
                             tsmFormatWithCSV.Enabled = false;
                         }
 
-                        if (currentStatus.KeyType == KeyTypeValue.ZIP)
+                        if (currentStatus.KeyType == KeyTypeValue.ktTitan)
                             myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.ChiaveZip);
-                        if (currentStatus.KeyType == KeyTypeValue.MIFARE)
+                        if (currentStatus.KeyType == KeyTypeValue.KtMifare)
                         {
                             DeviceSize deviceSize;
                             DeviceType deviceType;
@@ -636,42 +636,42 @@ namespace KeyCard
                             // last true one wins. For example, a 1K MIFARE three-purse card first
                             // gets the classic picture and then the three-purse one. Reordering
                             // these lines changes which picture shows.
-                            if (deviceSize == DeviceSize.DEVICE_320B)
+                            if (deviceSize == DeviceSize.size320B)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.ChiaveMifareClassic);
-                            if (deviceSize == DeviceSize.DEVICE_1K_BLOCKS && deviceTech == DeviceTech.MIFARE)
+                            if (deviceSize == DeviceSize.size1KB && deviceTech == DeviceTech.MifareClassic)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.ChiaveMifareClassic);
-                            if (deviceSize == DeviceSize.DEVICE_1K_BLOCKS && currentStatus.ThreePurseKey)
+                            if (deviceSize == DeviceSize.size1KB && currentStatus.ThreePurseKey)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.Chiave3Borsellini);
-                            if (deviceSize == DeviceSize.DEVICE_1K_BLOCKS && deviceType == DeviceType.TROJAN && deviceTech == DeviceTech.HITAG_2)
+                            if (deviceSize == DeviceSize.size1KB && deviceType == DeviceType.Key && deviceTech == DeviceTech.Hitag2)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.Chiave_Hi__trasparente);
-                            if (deviceSize == DeviceSize.DEVICE_1K_BLOCKS && deviceType == DeviceType.INDALA && deviceTech == DeviceTech.HITAG_2)
+                            if (deviceSize == DeviceSize.size1KB && deviceType == DeviceType.Tag && deviceTech == DeviceTech.Hitag2)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.HiTag);
-                            if (deviceSize == DeviceSize.DEVICE_1K_BLOCKS && deviceType == DeviceType.KEYRAN && deviceTech == DeviceTech.HITAG_2)
+                            if (deviceSize == DeviceSize.size1KB && deviceType == DeviceType.Card && deviceTech == DeviceTech.Hitag2)
                                 myDisplayKey.SetDeviceTypePictureBox(Properties.Resources.HiCard);
                         }
 
-                        if (e.Result.KeyType == KeyTypeValue.MIFARE)
+                        if (e.Result.KeyType == KeyTypeValue.KtMifare)
                         {
                             tslMifareSize.Visible = true;
                             switch (e.Result.MifareSize)
                             {
-                                case MifareSize.SIZE_320:
+                                case MifareSize.sz320byte:
                                     fw.Write(tslMifareSize, string.Format(Language.Stringhe.CartaMifare, "320 byte"));
                                     break;
-                                case MifareSize.SIZE_1K:
+                                case MifareSize.sz1K:
                                     fw.Write(tslMifareSize, string.Format(Language.Stringhe.CartaMifare, "1K"));
                                     break;
-                                case MifareSize.SIZE_4K:
+                                case MifareSize.sz4K:
                                     fw.Write(tslMifareSize, string.Format(Language.Stringhe.CartaMifare, "4K"));
                                     break;
                             }
 
-                            if (e.Result.FunctionCode == FunctionCodeValue.LICENSE)
+                            if (e.Result.FunctionCode == FunctionCodeValue.fcLicense)
                             {
                                 btnWriteKey.Enabled = false;
                                 tsmWriteKey.Enabled = false;
                             }
-                            if (e.Result.FunctionCode == FunctionCodeValue.LICENSE2)
+                            if (e.Result.FunctionCode == FunctionCodeValue.fcLicense2)
                             {
                                 btnWriteKey.Enabled = false;
                                 tsmWriteKey.Enabled = false;
@@ -698,7 +698,7 @@ namespace KeyCard
                                         btnWriteKey.Enabled = true;
                                         tsmWriteKey.Enabled = true;
                                         StandardMedia standardMedia = new StandardMedia();
-                                        ((Media)standardMedia).Tech = KeyTypeValue.MIFARE;
+                                        ((Media)standardMedia).Tech = KeyTypeValue.KtMifare;
                                         standardMedia.CustomerCode = 1;
                                         myDisplayKey.DisplayMedia(standardMedia, false);
                                     }
@@ -730,7 +730,7 @@ namespace KeyCard
                         // Codes.Purse (anything but NONE).
                         if (e.Result.ThreePurseKey)
                         {
-                            if (e.Result.KeyType == KeyTypeValue.MIFARE)
+                            if (e.Result.KeyType == KeyTypeValue.KtMifare)
                             {
 
                                 fw.Write(tslStatus, Language.Stringhe.ChiaveTreBorsellini);
@@ -745,15 +745,15 @@ namespace KeyCard
                             }
                         }
                         else // One-purse keys
-                            if (MyPcInterface.Codes.Purse != PurseValue.NONE)
+                            if (MyPcInterface.Codes.Purse != PurseValue.pNoPurse)
                             {
-                                if (e.Result.KeyType == KeyTypeValue.MIFARE)
+                                if (e.Result.KeyType == KeyTypeValue.KtMifare)
                                 {
                                     fw.Write(tslStatus, Language.Stringhe.BorsellinoMifare + " " + Language.Stringhe.Unico);
                                     myDisplayKey.WrongCode();
                                     return;
                                 }
-                                else if (e.Result.KeyType == KeyTypeValue.ZIP)
+                                else if (e.Result.KeyType == KeyTypeValue.ktTitan)
                                 {
                                     fw.Write(tslStatus, Language.Stringhe.Borsellino + " " + Language.Stringhe.Unico);
                                     myDisplayKey.WrongCode();
@@ -763,14 +763,14 @@ namespace KeyCard
                         #endregion
                         // currentMedia is cleared so that a later WritePerformed writes no
                         // database record for this key.
-                        if (e.Result.CodesStatus == CodesStatusValue.OPERATOR_CODE_ERROR)
+                        if (e.Result.CodesStatus == CodesStatusValue.WrongCode)
                         {
                             currentMedia = null;
                             // Same grouping as the format check: any ATMEL key, or a 4K MIFARE
                             // card. Those go through SetWrongCodeAtmel, which enables writing once
                             // with a blank DataKey. Every other key type gets WrongCode only.
-                            if (e.Result.KeyType == KeyTypeValue.ATMEL || e.Result.KeyType == KeyTypeValue.MIFARE
-                                && e.Result.MifareSize == MifareSize.SIZE_4K)
+                            if (e.Result.KeyType == KeyTypeValue.ktAtmel || e.Result.KeyType == KeyTypeValue.KtMifare
+                                && e.Result.MifareSize == MifareSize.sz4K)
                             {
                                 fw.Write(tslStatus, Language.Stringhe.CodiceGestoreErrato);
                                 SetWrongCodeAtmel();
@@ -784,7 +784,7 @@ namespace KeyCard
                             // A data key with a wrong operator code can still be written. It is
                             // shown as a blank RevalueKey, and only the first time, while the
                             // write button is disabled.
-                            if (e.Result.FunctionCode == FunctionCodeValue.DATA_KEY)
+                            if (e.Result.FunctionCode == FunctionCodeValue.fcDatakey)
                             {
                                 if (!btnWriteKey.Enabled)
                                 {
@@ -802,7 +802,7 @@ namespace KeyCard
                                 currentMedia = null;
                                 // Unlike the operator-code branch, this matches every MIFARE size,
                                 // not only 4K.
-                                if (e.Result.KeyType == KeyTypeValue.ATMEL || e.Result.KeyType == KeyTypeValue.MIFARE)
+                                if (e.Result.KeyType == KeyTypeValue.ktAtmel || e.Result.KeyType == KeyTypeValue.KtMifare)
                                     SetWrongCodeAtmel();
                                 else
                                     myDisplayKey.WrongCode();
@@ -830,29 +830,29 @@ namespace KeyCard
         {
             switch (e.ErrorCode)
             {
-                case ErrorByteValue.ERROR_FREE_SALE_AUTH:
+                case ErrorByteValue.errDataRange:
                     break;
-                case ErrorByteValue.ERROR_READ_DATA:
+                case ErrorByteValue.errRead:
                     Manager_WritePerformed(false);
                     break;
-                case ErrorByteValue.ERROR_SAME_KEY:
+                case ErrorByteValue.err9:
                     break;
-                case ErrorByteValue.ERROR_MANAGER_CODE:
+                case ErrorByteValue.errCodes:
                     tslStatus.Image = null;
                     break;
-                case ErrorByteValue.ERROR_WRITE_TIMEOUT:
+                case ErrorByteValue.errKeyNotPresent:
                     break;
-                case ErrorByteValue.ERROR_PASSWORD:
+                case ErrorByteValue.err12:
                     break;
-                case ErrorByteValue.ERROR_KEY_LICENSE:
+                case ErrorByteValue.errNoLicense:
                     break;
-                case ErrorByteValue.ERROR_WRITE:
+                case ErrorByteValue.errWrite:
                     tslStatus.Text = Language.Stringhe.ScritturaNonEseguita;
                     tslStatus.Image = null;
                     break;
-                case ErrorByteValue.ERROR_UNCOMPATIBLE_SYSTEM:
+                case ErrorByteValue.errPurse:
                     break;
-                case ErrorByteValue.ERROR_CODE_WRITE:
+                case ErrorByteValue.errGeneric:
                     Manager_WritePerformed(false);
                     break;
             }
@@ -893,9 +893,9 @@ namespace KeyCard
                     if (b && currentMedia != null)
                     {
 
-                        if (currentMedia.FunctionCode == FunctionCodeValue.ASSIGN_KEY || currentMedia.FunctionCode == FunctionCodeValue.FREE_SALE_KEY || 
-                            currentMedia.FunctionCode == FunctionCodeValue.CAT_124_KEY || currentMedia.FunctionCode == FunctionCodeValue.HISTORICAL_RESET_KEY ||
-                            currentMedia.FunctionCode == FunctionCodeValue.AUTOFREE_KEY || currentMedia.FunctionCode == FunctionCodeValue.TOKEN_KEY)
+                        if (currentMedia.FunctionCode == FunctionCodeValue.fcSale || currentMedia.FunctionCode == FunctionCodeValue.fcFreeSale || 
+                            currentMedia.FunctionCode == FunctionCodeValue.fcProgramming || currentMedia.FunctionCode == FunctionCodeValue.fcReset ||
+                            currentMedia.FunctionCode == FunctionCodeValue.fcAutoFreeKey || currentMedia.FunctionCode == FunctionCodeValue.fcTokenKey)
                         {
 							int keyNumberOut = 0;
                             int? customerCodeOut = null;
@@ -926,7 +926,7 @@ namespace KeyCard
 							
 								switch (currentMedia.FunctionCode)
                                 {
-                                    case FunctionCodeValue.ASSIGN_KEY:
+                                    case FunctionCodeValue.fcSale:
                                         keyNumberOut = (int)(currentMedia as StandardMedia).KeyNumber;
                                         customerCodeOut = (int)(currentMedia as StandardMedia).CustomerCode;
                                         departmentCodeOut = (int)(currentMedia as StandardMedia).DepartmentCode;
@@ -947,7 +947,7 @@ namespace KeyCard
                                             note = CalculatePursePatch(KeyPrev.PursePlus.Value);
 
                                         break;
-                                    case FunctionCodeValue.FREE_SALE_KEY:
+                                    case FunctionCodeValue.fcFreeSale:
                                         keyNumberOut = (int)(currentMedia as FreeSale).KeyNumber;
                                         customerCodeOut = (int)(currentMedia as FreeSale).CustomerCode;
                                         departmentCodeOut = (int)(currentMedia as FreeSale).DepartmentCode;
@@ -955,20 +955,20 @@ namespace KeyCard
                                         if (KeyPrev.PursePlus != null)
                                             note = CalculatePursePatch(KeyPrev.PursePlus.Value);
                                         break;
-                                    case FunctionCodeValue.CAT_124_KEY:
+                                    case FunctionCodeValue.fcProgramming:
                                         keyNumberOut = (int)(currentMedia as ProgrammingKey).KeyNumber;
                                         break;
-                                    case FunctionCodeValue.HISTORICAL_RESET_KEY:
+                                    case FunctionCodeValue.fcReset:
                                         break;
-                                    case FunctionCodeValue.AUTOFREE_KEY:
+                                    case FunctionCodeValue.fcAutoFreeKey:
                                         keyNumberOut = (int)(currentMedia as AutoFreeKey).KeyNumber;
                                         customerCodeOut = (int)(currentMedia as AutoFreeKey).CustomerCode;
                                         break;
-                                    case FunctionCodeValue.TOKEN_KEY:
+                                    case FunctionCodeValue.fcTokenKey:
                                         keyNumberOut = (int)(currentMedia as TokenKey).KeyNumber;
                                         customerCodeOut = (int)(currentMedia as TokenKey).CustomerCode;
                                         break;
-                                    case FunctionCodeValue.DATA_KEY:
+                                    case FunctionCodeValue.fcDatakey:
                                         break;
                                     default:
                                         break;
@@ -988,7 +988,7 @@ namespace KeyCard
                                 {
                                     switch (currentMedia.FunctionCode)
                                     {
-                                        case FunctionCodeValue.ASSIGN_KEY:
+                                        case FunctionCodeValue.fcSale:
                                             keyNumberOut = myAutomaticFormat.KeyNew.KeyNumber.Value;
                                             customerCodeOut = myAutomaticFormat.KeyNew.CustomerCode;
                                             departmentCodeOut = myAutomaticFormat.KeyNew.DepartmentCode;
@@ -1009,17 +1009,17 @@ namespace KeyCard
                                                 note = CalculatePursePatch(myAutomaticFormat.KeyPrev.PursePlus.Value);
 
                                             break;
-                                        case FunctionCodeValue.FREE_SALE_KEY:
+                                        case FunctionCodeValue.fcFreeSale:
                                             break;
-                                        case FunctionCodeValue.CAT_124_KEY:
+                                        case FunctionCodeValue.fcProgramming:
                                             break;
-                                        case FunctionCodeValue.HISTORICAL_RESET_KEY:
+                                        case FunctionCodeValue.fcReset:
                                             break;
-                                        case FunctionCodeValue.AUTOFREE_KEY:
+                                        case FunctionCodeValue.fcAutoFreeKey:
                                             break;
-                                        case FunctionCodeValue.TOKEN_KEY:
+                                        case FunctionCodeValue.fcTokenKey:
                                             break;
-                                        case FunctionCodeValue.DATA_KEY:
+                                        case FunctionCodeValue.fcDatakey:
                                             break;
                                         default:
                                             break;
@@ -1034,7 +1034,7 @@ namespace KeyCard
 
                                     switch (currentMediaPrev_functionCode)
                                     {
-                                        case FunctionCodeValue.ASSIGN_KEY:
+                                        case FunctionCodeValue.fcSale:
                                             KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
                                             KeyPrev.CustomerCode = myAutomaticFormat.KeyPrev.CustomerCode;
                                             KeyPrev.DepartmentCode = myAutomaticFormat.KeyPrev.DepartmentCode;
@@ -1051,25 +1051,25 @@ namespace KeyCard
                                             KeyPrev.Bonus2Day = myAutomaticFormat.KeyPrev.Bonus2Day;
                                             KeyPrev.Bonus2Month = myAutomaticFormat.KeyPrev.Bonus2Month;
                                             break;
-                                        case FunctionCodeValue.FREE_SALE_KEY:
+                                        case FunctionCodeValue.fcFreeSale:
                                             KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
                                             KeyPrev.CustomerCode = myAutomaticFormat.KeyPrev.CustomerCode;
                                             KeyPrev.DepartmentCode = myAutomaticFormat.KeyPrev.DepartmentCode;
                                             break;
-                                        case FunctionCodeValue.CAT_124_KEY:
+                                        case FunctionCodeValue.fcProgramming:
                                             KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
                                             break;
-                                        case FunctionCodeValue.HISTORICAL_RESET_KEY:
+                                        case FunctionCodeValue.fcReset:
                                             break;
-                                        case FunctionCodeValue.AUTOFREE_KEY:
-                                            KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
-                                            KeyPrev.CustomerCode = myAutomaticFormat.KeyPrev.CustomerCode;
-                                            break;
-                                        case FunctionCodeValue.TOKEN_KEY:
+                                        case FunctionCodeValue.fcAutoFreeKey:
                                             KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
                                             KeyPrev.CustomerCode = myAutomaticFormat.KeyPrev.CustomerCode;
                                             break;
-                                        case FunctionCodeValue.DATA_KEY:
+                                        case FunctionCodeValue.fcTokenKey:
+                                            KeyPrev.KeyNumber = myAutomaticFormat.KeyPrev.KeyNumber;
+                                            KeyPrev.CustomerCode = myAutomaticFormat.KeyPrev.CustomerCode;
+                                            break;
+                                        case FunctionCodeValue.fcDatakey:
                                             break;
                                     }
 
@@ -1186,20 +1186,20 @@ namespace KeyCard
                 case ThreePurseKeyFlag: // (224);
                     switch (MyPcInterface.Codes.Purse)
                     {
-                        case PurseValue.PURSE_2:
-                            result = (short)PurseValue.PURSE_2;
+                        case PurseValue.pPurse2:
+                            result = (short)PurseValue.pPurse2;
                             break;
-                        case PurseValue.PURSE_3:
-                            result = (short)PurseValue.PURSE_3;
+                        case PurseValue.pPurse3:
+                            result = (short)PurseValue.pPurse3;
                             break;
                         default:
-                            result = (short)PurseValue.PURSE_1;
+                            result = (short)PurseValue.pPurse1;
                             break;
                     }
                     break;
 
                 default:
-                    result = (short)PurseValue.NONE;
+                    result = (short)PurseValue.pNoPurse;
                     break;
             }
             return result;
@@ -1296,7 +1296,7 @@ namespace KeyCard
                 if (MediaInhibited) return;
 
                 currentMedia = e.CurrentMedia;
-                if (e.CurrentMedia.FunctionCode == FunctionCodeValue.BLACKLIST)
+                if (e.CurrentMedia.FunctionCode == FunctionCodeValue.fcBlackList)
                 {
                     currentMedia = e.CurrentMedia;
 
@@ -1311,7 +1311,7 @@ namespace KeyCard
                     { MessageBox.Show("KeyCard.MainForm.EventSource_MediaAvailable: " + ex.Message); }
                     Application.DoEvents();
                 }
-                else if (e.CurrentMedia.FunctionCode == FunctionCodeValue.START_EURO)
+                else if (e.CurrentMedia.FunctionCode == FunctionCodeValue.fcStartEuro)
                 {
                     tslStatus.Text = "Start Euro";
                 }
@@ -1321,12 +1321,12 @@ namespace KeyCard
                     // status handler gave them.
                     switch (e.CurrentMedia.FunctionCode)
                     {
-                        case FunctionCodeValue.LICENSE:
+                        case FunctionCodeValue.fcLicense:
                             myDisplayKey.DisplayMedia(e.CurrentMedia, false);
                             LicenseKey l1 = e.CurrentMedia as LicenseKey;
 
                             return;
-                        case FunctionCodeValue.LICENSE2:
+                        case FunctionCodeValue.fcLicense2:
                             myDisplayKey.DisplayMedia(e.CurrentMedia, false);
                             LicenseKey2 l2 = e.CurrentMedia as LicenseKey2;
 
@@ -1335,7 +1335,7 @@ namespace KeyCard
 
                     // With a wrong operator code the media is shown with the second argument true
                     // and writing is disabled. Otherwise writing is enabled.
-                    if (currentStatus.CodesStatus == CodesStatusValue.OPERATOR_CODE_ERROR)
+                    if (currentStatus.CodesStatus == CodesStatusValue.WrongCode)
                     {
                         myDisplayKey.DisplayMedia(e.CurrentMedia, true);
                         btnWriteKey.Enabled = false;
@@ -1365,7 +1365,7 @@ namespace KeyCard
 
             switch (currentMediaPrev_functionCode)
             {
-                case FunctionCodeValue.ASSIGN_KEY:
+                case FunctionCodeValue.fcSale:
                     KeyPrev.KeyNumber = (int)(currentMedia as StandardMedia).KeyNumber;
                     KeyPrev.CustomerCode = (int)(currentMedia as StandardMedia).CustomerCode;
                     KeyPrev.DepartmentCode = (int)(currentMedia as StandardMedia).DepartmentCode;
@@ -1383,30 +1383,30 @@ namespace KeyCard
                     KeyPrev.Bonus2Month = (short)(currentMedia as StandardMedia).Bonus2.Month;
                     KeyPrev.PursePlus = (currentMedia as StandardMedia).PursePlus;
                     break;
-                case FunctionCodeValue.FREE_SALE_KEY:
+                case FunctionCodeValue.fcFreeSale:
                     KeyPrev.KeyNumber = (int)(currentMedia as FreeSale).KeyNumber;
                     KeyPrev.CustomerCode = (int)(currentMedia as FreeSale).CustomerCode;
                     KeyPrev.DepartmentCode = (int)(currentMedia as FreeSale).DepartmentCode;
                     KeyPrev.PursePlus = (currentMedia as FreeSale).PursePlus;
                     break;
-                case FunctionCodeValue.CAT_124_KEY:
+                case FunctionCodeValue.fcProgramming:
                     KeyPrev.KeyNumber = (int)(currentMedia as ProgrammingKey).KeyNumber;
                     KeyPrev.PursePlus = (currentMedia as ProgrammingKey).PursePlus;
                     break;
-                case FunctionCodeValue.HISTORICAL_RESET_KEY:
+                case FunctionCodeValue.fcReset:
                     KeyPrev.PursePlus = (currentMedia as HistoricalReset).PursePlus;
                     break;
-                case FunctionCodeValue.AUTOFREE_KEY:
+                case FunctionCodeValue.fcAutoFreeKey:
                     KeyPrev.KeyNumber = (int)(currentMedia as AutoFreeKey).KeyNumber;
                     KeyPrev.CustomerCode = (int)(currentMedia as AutoFreeKey).CustomerCode;
                     KeyPrev.PursePlus = (currentMedia as AutoFreeKey).Purse;
                     break;
-                case FunctionCodeValue.TOKEN_KEY:
+                case FunctionCodeValue.fcTokenKey:
                     KeyPrev.KeyNumber = (int)(currentMedia as TokenKey).KeyNumber;
                     KeyPrev.CustomerCode = (int)(currentMedia as TokenKey).CustomerCode;
                     KeyPrev.PursePlus = (currentMedia as TokenKey).Purse;
                     break;
-                case FunctionCodeValue.DATA_KEY:
+                case FunctionCodeValue.fcDatakey:
                     break;
                 default:
                     break;
@@ -1475,15 +1475,15 @@ namespace KeyCard
                 // The bonus view needs the 1K media layout; otherwise the 320-byte layout is used.
                 // tsmShowBonus_Click keeps the same rule.
                 if (mysettings.ShowBonusData == CheckState.Checked)
-                    PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.MEM_MIFARE_1K;
+                    PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.mtExtra;
                 else
-                    PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.MEM_MIFARE_320;
+                    PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.mtBase;
                 ViewUserData(tsmShowUserData.CheckState);
                 Crypto.LoadSecretCode(mysettings.Purse);
                 // A stored Purse value of 1 means no purse; any other value is cast directly to
                 // PurseValue.
                 if (mysettings.Purse == 1)
-                    MyPcInterface.Codes.Purse = PurseValue.NONE;
+                    MyPcInterface.Codes.Purse = PurseValue.pNoPurse;
                 else
                     MyPcInterface.Codes.Purse = (PurseValue)mysettings.Purse;
                 // The codes and the negative-credit flag are set before Connect, so the first
@@ -1529,11 +1529,11 @@ namespace KeyCard
             myDisplayKey.BonusEnabled = tsmShowBonus.CheckState == CheckState.Checked;
             if (myDisplayKey.BonusEnabled)
             {
-                PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.MEM_MIFARE_1K;
+                PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.mtExtra;
             }
             else
             {
-                PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.MEM_MIFARE_320;
+                PcInterfaceParameters.GetInstance().MediaType = MediaTypeValue.mtBase;
             }
         }
 

@@ -25,7 +25,7 @@ namespace JalveLin
             NumberOfTransaction = (ushort)auditRdr.GetInt32(1);
             // Date parts come from column 2 and time parts from column 3; milliseconds are dropped
             // and the result has DateTimeKind.Unspecified.
-            AuditDateTime = new DateTime(auditRdr.GetDateTime(2).Year, auditRdr.GetDateTime(2).Month, auditRdr.GetDateTime(2).Day, auditRdr.GetDateTime(3).Hour, auditRdr.GetDateTime(3).Minute, auditRdr.GetDateTime(3).Second);
+            AuditDateTime = new DateTime(auditRdr.GetDateTime(2).Year, auditRdr.GetDateTime(2).Month, auditRdr.GetDateTime(2).Day, Utility.GetTime(auditRdr, 3).Hour, Utility.GetTime(auditRdr, 3).Minute, Utility.GetTime(auditRdr, 3).Second);
             CustomerCode = (ushort)auditRdr.GetInt32(4);
             MachineCode = auditRdr.GetString(5);
             SysID = (byte)auditRdr.GetInt16(6);

@@ -173,7 +173,7 @@ namespace JalveLin
                 Result = eventRdr.GetInt16(3);
                 // Date part comes from column 4 and time of day from column 5; milliseconds are
                 // dropped.
-                Date = new DateTime(eventRdr.GetDateTime(4).Year, eventRdr.GetDateTime(4).Month, eventRdr.GetDateTime(4).Day, eventRdr.GetDateTime(5).Hour, eventRdr.GetDateTime(5).Minute, eventRdr.GetDateTime(5).Second);
+                Date = new DateTime(eventRdr.GetDateTime(4).Year, eventRdr.GetDateTime(4).Month, eventRdr.GetDateTime(4).Day, Utility.GetTime(eventRdr, 5).Hour, Utility.GetTime(eventRdr, 5).Minute, Utility.GetTime(eventRdr, 5).Second);
                 Time = Date;
                 StartValue = tableRdr.GetInt32(1);
                 FinalValue = tableRdr.GetInt32(2);

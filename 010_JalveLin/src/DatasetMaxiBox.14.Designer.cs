@@ -346,7 +346,8 @@ namespace JalveLin {
                 base.Columns.Add(this.columnresult);
                 this.columndate = new global::System.Data.DataColumn("date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndate);
-                this.columntime = new global::System.Data.DataColumn("time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                // The view's TIME column arrives from the Firebird client as a TimeSpan.
+                this.columntime = new global::System.Data.DataColumn("time", typeof(global::System.TimeSpan), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntime);
                 this.columnkey_customer_code = new global::System.Data.DataColumn("key_customer_code", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnkey_customer_code);

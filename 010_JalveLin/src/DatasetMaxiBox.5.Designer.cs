@@ -890,14 +890,14 @@ namespace JalveLin {
             public System.DateTime time {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableglobal_data_view.timeColumn]));
+                        return global::System.DateTime.MinValue.Add((global::System.TimeSpan)(this[this.tableglobal_data_view.timeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'time\' in table \'global_data_view\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableglobal_data_view.timeColumn] = value;
+                    this[this.tableglobal_data_view.timeColumn] = value.TimeOfDay;
                 }
             }
             

@@ -98,7 +98,7 @@ namespace JalveLin
 			// The day comes from column 4 and the time of day from column 5; any time part in
 			// column 4 is dropped.
 			Date					= new DateTime(eventRdr.GetDateTime(4).Year, eventRdr.GetDateTime(4).Month, eventRdr.GetDateTime(4).Day,
-													eventRdr.GetDateTime(5).Hour, eventRdr.GetDateTime(5).Minute, eventRdr.GetDateTime(5).Second);
+													Utility.GetTime(eventRdr, 5).Hour, Utility.GetTime(eventRdr, 5).Minute, Utility.GetTime(eventRdr, 5).Second);
 			Time = Date;
 			// table	
 			KeyNumber				= tableRdr.GetInt32(1);

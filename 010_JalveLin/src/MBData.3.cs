@@ -591,7 +591,7 @@ namespace JalveLin
                                     // CurrentDateTime changes only when both date and time are
                                     // present. A row without them keeps the previous timestamp
                                     // together with its own ID.
-                                    CurrentDateTime = new DateTime(gdReader.GetDateTime(7).Year, gdReader.GetDateTime(7).Month, gdReader.GetDateTime(7).Day, gdReader.GetDateTime(8).Hour, gdReader.GetDateTime(8).Minute, gdReader.GetDateTime(8).Second);
+                                    CurrentDateTime = new DateTime(gdReader.GetDateTime(7).Year, gdReader.GetDateTime(7).Month, gdReader.GetDateTime(7).Day, Utility.GetTime(gdReader, 8).Hour, Utility.GetTime(gdReader, 8).Minute, Utility.GetTime(gdReader, 8).Second);
                                     data_ora = CurrentDateTime.ToString();
                                     if (gdReader.IsDBNull(9))
                                     {

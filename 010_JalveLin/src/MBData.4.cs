@@ -106,7 +106,7 @@ namespace JalveLin
                                     // Date and time are kept in separate columns. The day is taken
                                     // from column 7 and the clock time from column 8. Rows that
                                     // lack either one are dropped.
-                                    CurrentDateTime = new DateTime(fbdr.GetDateTime(7).Year, fbdr.GetDateTime(7).Month, fbdr.GetDateTime(7).Day, fbdr.GetDateTime(8).Hour, fbdr.GetDateTime(8).Minute, fbdr.GetDateTime(8).Second);
+                                    CurrentDateTime = new DateTime(fbdr.GetDateTime(7).Year, fbdr.GetDateTime(7).Month, fbdr.GetDateTime(7).Day, Utility.GetTime(fbdr, 8).Hour, Utility.GetTime(fbdr, 8).Minute, Utility.GetTime(fbdr, 8).Second);
                                     eventDateTime = CurrentDateTime.ToString();
                                     #region costumer
                                     int? iCustomerCode;
@@ -485,7 +485,7 @@ namespace JalveLin
                 if (fbdr.Read())
                 {
                     date = fbdr.GetDateTime(0);
-                    time = fbdr.GetDateTime(1);
+                    time = Utility.GetTime(fbdr, 1);
                     fbdr.Close();
                     fbMizipsuiteConnection.Close();
                     return true;

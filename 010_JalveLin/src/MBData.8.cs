@@ -610,7 +610,7 @@ namespace JalveLin
                             if (fbDataReader.IsDBNull(8))
                                 global_data_table_insertTime = null;
                             else
-                                global_data_table_insertTime = fbDataReader.GetDateTime(8);
+                                global_data_table_insertTime = Utility.GetTime(fbDataReader, 8);
 
                             int? global_data_table_auditID;
                             if (fbDataReader.IsDBNull(9))

@@ -304,7 +304,7 @@ namespace JalveLin
           // Without a custom connection the database is always an embedded one under the user's
           // Documents folder.
           fbcn.DataSource = "localhost";
-          fbcn.Database = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\GALLALIA\NorraRio Suite\database\mizipsuite.fdb";
+          fbcn.Database = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GALLALIA", "NorraRio Suite", "database", "mizipsuite.fdb");
           fbcn.ServerType = FbServerType.Embedded;
         }
         // This recreates every designer component, replacing those built by the constructor, so

@@ -74,7 +74,7 @@ namespace JalveLin
             EventProgressiveID = eventRdr.GetInt32(1);
             EventType = eventRdr.GetInt16(2);
             Result = eventRdr.GetInt16(3);
-            Date = new DateTime(eventRdr.GetDateTime(4).Year, eventRdr.GetDateTime(4).Month, eventRdr.GetDateTime(4).Day, eventRdr.GetDateTime(5).Hour, eventRdr.GetDateTime(5).Minute, eventRdr.GetDateTime(5).Second);
+            Date = new DateTime(eventRdr.GetDateTime(4).Year, eventRdr.GetDateTime(4).Month, eventRdr.GetDateTime(4).Day, Utility.GetTime(eventRdr, 5).Hour, Utility.GetTime(eventRdr, 5).Minute, Utility.GetTime(eventRdr, 5).Second);
             Time = Date;
             StartValue = tableRdr.GetInt32(1);
             FinalValue = tableRdr.GetInt32(2);

@@ -10,6 +10,16 @@ namespace JalveLin
     /// </summary>
     public static class Utility
     {
+        /// <summary>
+        /// The Firebird client returns a TIME column as a TimeSpan; the readers take it as the
+        /// time of day of a DateTime.
+        /// </summary>
+        internal static DateTime GetTime(System.Data.IDataRecord reader, int i)
+        {
+            object value = reader.GetValue(i);
+            return value is TimeSpan ? DateTime.MinValue.Add((TimeSpan)value) : Convert.ToDateTime(value);
+        }
+
         #region convert
 
         #region NwSystemsToString

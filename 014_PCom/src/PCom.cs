@@ -108,6 +108,10 @@ namespace PCom
 		/// </summary>
 		MifareDESfire,
 		/// <summary>
+		/// Hitag 2.
+		/// </summary>
+		Hitag2,
+		/// <summary>
 		/// When Mifare Usage Mode code = 0x02, means failed to identify device's tech
 		/// since application code was not provided by end-user.
 		/// </summary>

@@ -833,7 +833,7 @@ namespace Statistics
             this.tsbValue.MaxLength = 5;
             this.tsbValue.Name = "tsbValue";
             this.tsbValue.Size = new System.Drawing.Size(50, 25);
-            this.tsbValue.Text = "9999";
+            this.tsbValue.Text = "1";
             this.tsbValue.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tsbValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tsbValue_KeyPress);
             this.tsbValue.TextChanged += new System.EventHandler(this.tsbValue_TextChanged);

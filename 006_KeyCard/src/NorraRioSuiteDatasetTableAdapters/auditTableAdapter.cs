@@ -85,7 +85,7 @@ namespace JalveLin.DatasetMaxiBoxTableAdapters {
         }
 
         /// <summary>
-        /// Slot 0 holds the only query, the unfiltered SELECT that Fill and GetData both use.
+        /// Slot 0 holds the unfiltered SELECT that Fill and GetData both use.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected global::FirebirdSql.Data.FirebirdClient.FbCommand[] CommandCollection {
@@ -228,7 +228,7 @@ namespace JalveLin.DatasetMaxiBoxTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            // One slot, because this adapter has a single select query.
+            // Slot 0 is the select; slot 1 draws the next audit ID.
             this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[2];
             this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._commandCollection[0].Connection = this.Connection;

@@ -227,7 +227,7 @@
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Update(DatasetMaxiBox dataSet) {
-            // The table name "key" must match the DataSetTable of the mapping in InitAdapter.
+            // Only the dataset's "key" table is saved.
             return this.Adapter.Update(dataSet, "key");
         }
 

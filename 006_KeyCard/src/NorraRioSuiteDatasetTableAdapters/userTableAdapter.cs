@@ -421,7 +421,7 @@ namespace JalveLin.DatasetMaxiBoxTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            // Holds a single command; index 0 is the select used by Fill and GetData.
+            // Index 0 is the select used by Fill and GetData.
             this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[4];
             this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -449,8 +449,8 @@ namespace JalveLin.DatasetMaxiBoxTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(DatasetMaxiBox.userDataTable dataTable) {
-            // InitAdapter never sets SelectCommand. It is assigned here on every call from the
-            // only query in CommandCollection.
+            // InitAdapter never sets SelectCommand. It is assigned here on every call from
+            // CommandCollection[0].
             this.Adapter.SelectCommand = this.CommandCollection[0];
             // With ClearBeforeFill false, rows already in the table stay and the loaded rows are
             // added to or merged with them.

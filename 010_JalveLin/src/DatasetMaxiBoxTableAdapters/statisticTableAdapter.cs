@@ -86,7 +86,7 @@ namespace JalveLin.DatasetMaxiBoxTableAdapters {
 
         private void InitCommandCollection() {
             this._commandCollection = new global::FirebirdSql.Data.FirebirdClient.FbCommand[2];
-            this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"SELECT ""statistic_id"", ""date"", ""time"", ""operator_number"", ""operator_name"", ""filename_box"", ""filename_aed"", ""resettable_audits"", ""historical_audits"", ""historical_data"", ""parse_error"" FROM ""statistic""", this.Connection);
+            this._commandCollection[0] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"SELECT ""statistic_id"", ""date"", ""date"" + ""time"" AS ""time"", ""operator_number"", ""operator_name"", ""filename_box"", ""filename_aed"", ""resettable_audits"", ""historical_audits"", ""historical_data"", ""parse_error"" FROM ""statistic""", this.Connection);
             this._commandCollection[1] = new global::FirebirdSql.Data.FirebirdClient.FbCommand(@"SELECT GEN_ID(STATISTIC_ID, 1) FROM RDB$DATABASE", this.Connection);
         }
 

@@ -70,7 +70,7 @@ CREATE VIEW "all_transactions" ("transaction_id", "customer_code", "department_c
 CREATE VIEW "key_user_view" ("key_ID", "key_number", "customer_code", "department_code", "discount_code", "black_list",
   "lastname", "firstname", "function_code", "insert_date", "insert_time", "user_id", "purse") AS
   SELECT k."ID", k."key_number", k."customer_code", k."department_code", k."discount_code", k."black_list",
-    u."lastname", u."firstname", k."function_code", e."date", e."time", k."user_id", k."purse"
+    u."lastname", u."firstname", k."function_code", e."date", e."date" + e."time", k."user_id", k."purse"
   FROM "key" k LEFT JOIN "user" u ON u."ID" = k."user_id" LEFT JOIN "event" e ON e."event_id" = k."insert_event_id"
   WHERE k."cancel_event_id" IS NULL;
 

@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Collections.Generic;
+using FirebirdSql.Data.FirebirdClient;
+using JalveLin;
+using Xunit;
+
+namespace Suite.Tests
+{
+    public class DatabaseTests
+    {
+        static string CreateDatabase()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "create-database.sh")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string db = Path.Combine(Path.GetTempPath(), "suite-test-" + Guid.NewGuid().ToString("N") + ".fdb");
+            Process p = Process.Start(new ProcessStartInfo("sh", "\"" + Path.Combine(root, "create-database.sh") + "\" \"" + db + "\"") { UseShellExecute = false });
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            CommonSettings.SuiteSettings.CustomConnection = true;
+            CommonSettings.SuiteSettings.CustomServerType = 1;
+            CommonSettings.SuiteSettings.CustomNorraRioSuiteDatabase = db;
+            return db;
+        }
+
+        [Fact]
+        public void KeyUserAndHostEventReadBack()
+        {
+            CreateDatabase();
+            MBData mb = new MBData();
+            int? userId = null;
+            Assert.Equal(MBData.InsertStatus.InsertOk, mb.InsertUser(ref userId, "Rossi", "Mario", "123", "m@x.it", "via Roma", "n"));
+            int eventId = mb.InsertKeyHostEvent(DateTime.Now, null, 0, null, 1234, null, 10, null, 2, null, (short)1, null, 500,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            Assert.True(mb.InsertKey(1234, 2, 10, 0, (short)1, null, 0, userId, 1, eventId, (short)0, "note"));
+
+            Assert.True(mb.SearchKey(10, 2, 1234));
+            Assert.False(mb.SearchKey(10, 2, 1235));
+            KeycardUserData data = new KeycardUserData();
+            Assert.True(mb.SearchKeyWithUserData(10, 2, 1234, data));
+            Assert.Equal("Rossi", data.Cognome);
+            Assert.Equal("Mario", data.Nome);
+            Assert.Equal(userId, data.ID);
+            mb.Fill();
+            Assert.Equal(eventId, mb.DsMaxiBox.key[0].insert_event_id);
+            Assert.False(mb.DsMaxiBox.key_user_view[0].Isinsert_dateNull());
+        }
+
+        [Fact]
+        public void ADatabaseOfAnotherVersionIsRefused()
+        {
+            string db = CreateDatabase();
+            new MBData();
+            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;database=" + db))
+            {
+                cn.Open();
+                new FbCommand("update DB_VER set VER = 3", cn).ExecuteNonQuery();
+            }
+            Exception refused = null;
+            List<string> shown = Dialogs.Run(() => { try { new MBData(); } catch (Exception e) { refused = e; } });
+            Assert.NotNull(refused);
+            Assert.Single(shown);
+        }
+    }
+}
