@@ -22,7 +22,7 @@ namespace CommonSettings
         /// Default paths start with a backslash because callers append them to the Personal (My
         /// Documents) folder path, which has no trailing separator.
         /// </summary>
-        public const string DefaultMaxiboxDatabaseName = @"\NWIS\NorraRio Suite\database\mizipsuite.fdb";
+        public const string DefaultMaxiboxDatabaseName = @"\GALLALIA\NorraRio Suite\database\mizipsuite.fdb";
         public const string DefaultKeycardDatabaseName = @"\NWIS\NorraRio Suite\database\keycard.fdb";
         public const string DefaultImageDir = @"\NWIS\NorraRio Suite\UserImg\";
         public const string DefaultEmptyNorraRioSuiteDatabaseName = @"\db_empty\NorraRioSuiteEmpty.fdb";

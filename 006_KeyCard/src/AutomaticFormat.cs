@@ -151,7 +151,7 @@ namespace KeyCard
             }
         }
         /// <summary>
-        /// Set by a ReadRequest error. Cleared by the next key insertion or by a WrongCRC error.
+        /// Set by an errRead error. Cleared by the next key insertion or by an errGeneric error.
         /// </summary>
         bool KeepErrorMessage = false;
         /// <summary>
@@ -517,7 +517,7 @@ namespace KeyCard
             // Operator-code checking is off, so a wrong-code key can be written once confirmed.
             wp.CheckOperatorCodeDisabled = true;
 
-            // KeyNew and UserNew are filled only for SaleKey; other function codes leave them
+            // KeyNew and UserNew are filled only for fcSale; other function codes leave them
             // reset.
             KeyNew.Reset((int)myMedia.FunctionCode);
 
@@ -855,7 +855,7 @@ namespace KeyCard
                     if (this == null)
                         return;
 
-                    // A ReadRequest error keeps its message across key removal; WrongCRC lets the
+                    // An errRead error keeps its message across key removal; errGeneric lets the
                     // next removal replace it.
                     if (e.ErrorCode == ErrorByteValue.errRead)
                     {

@@ -1357,7 +1357,7 @@ namespace KeyCard
                                 k.DiscountLevel = (PCom.DiscountValue)(Byte)cboDiscountLevel.SelectedIndex;
 
                             #region Gestione dati Reward e Bonus
-                            // MediaType is set to CreditCloseOut only when the bonus group is
+                            // MediaType is set to mtExtra only when the bonus group is
                             // enabled; otherwise the StandardMedia default stays.
                             if (gbxBonusRewards.Enabled)
                             {

@@ -23,6 +23,8 @@ namespace KeyCard
             }
 
             Application.Run(new frmMain());
+            // Pooled embedded database attachments left open make the process hang at exit.
+            FirebirdSql.Data.FirebirdClient.FbConnection.ClearAllPools();
         }
     }
 }

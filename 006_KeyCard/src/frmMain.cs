@@ -823,7 +823,7 @@ namespace KeyCard
         }
 
         /// <summary>
-        /// Only ERROR_READ_DATA and ERROR_CODE_WRITE go to the failed-write path. The other codes
+        /// Only errRead and errGeneric go to the failed-write path. The other codes
         /// at most change the status bar.
         /// </summary>
         void EventSource_ErrorReceived(object sender, PCom.ErrorEventArgs e)

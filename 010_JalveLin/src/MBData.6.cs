@@ -706,7 +706,7 @@ namespace JalveLin
                                 }
                             // A key with no user gets a null user ID. The user's NOTE field is
                             // also stored as the key note.
-                            tadKey.Insert(key_ID, utente.NUMERO_CHIAVE, utente.CODICE_CLIENTE, utente.CODICE_REPARTO, 0, (int)utente.LIVELLO_SCONTO, utente.BL, userid, utente.NOTE, null, null, null, null);
+                            tadKey.Insert(key_ID, utente.NUMERO_CHIAVE, utente.CODICE_CLIENTE, utente.CODICE_REPARTO, 0, utente["LIVELLO_SCONTO"] as int?, utente["BL"] as int? ?? 0, userid, utente.NOTE, null, null, null, null);
                         }
                     }
                     catch { }

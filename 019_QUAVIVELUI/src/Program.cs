@@ -14,6 +14,8 @@ namespace QUAVIVEL.UI
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
+            // Pooled embedded database attachments left open make the process hang at exit.
+            FirebirdSql.Data.FirebirdClient.FbConnection.ClearAllPools();
         }
     }
 }

@@ -181,7 +181,8 @@ def main():
             if out:
                 os.write(master, out)
     finally:
-        os.remove(args.port)
+        if os.path.realpath(args.port) == os.ttyname(slave):
+            os.remove(args.port)
 
 
 if __name__ == '__main__':

@@ -8,9 +8,9 @@ using Xunit;
 
 namespace Suite.Tests
 {
-    public class DatabaseTests
+    public class DatabaseTests : IDisposable
     {
-        static string CreateDatabase()
+        internal static string CreateDatabase()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "create-database.sh")))
@@ -23,6 +23,14 @@ namespace Suite.Tests
             CommonSettings.SuiteSettings.CustomServerType = 1;
             CommonSettings.SuiteSettings.CustomNorraRioSuiteDatabase = db;
             return db;
+        }
+
+        /// <summary>
+        /// Pooled embedded attachments still open when the process ends make it hang there.
+        /// </summary>
+        public void Dispose()
+        {
+            FbConnection.ClearAllPools();
         }
 
         [Fact]
@@ -53,7 +61,7 @@ namespace Suite.Tests
         {
             string db = CreateDatabase();
             new MBData();
-            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;database=" + db))
+            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
             {
                 cn.Open();
                 new FbCommand("update DB_VER set VER = 3", cn).ExecuteNonQuery();

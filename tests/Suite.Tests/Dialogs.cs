@@ -6,12 +6,12 @@ using System.Windows.Forms;
 namespace Suite.Tests
 {
     /// <summary>
-    /// Runs code that may show modal message boxes, closing each one as it appears and keeping
-    /// its text, so that a job's messages can be checked.
+    /// Runs code that may show modal message boxes, answering each one as it appears (Yes, or
+    /// the answer given) and keeping its text, so that a job's messages can be checked.
     /// </summary>
     static class Dialogs
     {
-        public static List<string> Run(Action action)
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer();
@@ -23,7 +23,7 @@ namespace Suite.Tests
                     {
                         FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         shown.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                        form.Close();
+                        form.DialogResult = answer;
                     }
             };
             timer.Start();

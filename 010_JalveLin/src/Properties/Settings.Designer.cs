@@ -17,7 +17,7 @@ namespace JalveLin.Properties
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("data source=localhost;initial catalog=mizipsuite.fdb;user id=SYSDBA;password=masterkey")]
+        [global::System.Configuration.DefaultSettingValueAttribute("data source=localhost;initial catalog=mizipsuite.fdb;user id=SYSDBA;password=masterkey;pooling=false")]
         public string cnnString {
             get {
                 return ((string)(this["cnnString"]));
