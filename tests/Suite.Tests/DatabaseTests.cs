@@ -71,5 +71,29 @@ namespace Suite.Tests
             Assert.NotNull(refused);
             Assert.Single(shown);
         }
+
+        [Fact]
+        public void UsersCsvIsStagedInKeyUserByCsvAndItsFaultsReported()
+        {
+            CreateDatabase();
+            MBData mb = new MBData();
+            string csv = Path.GetTempFileName(), report = Path.GetTempFileName();
+            File.WriteAllLines(csv, new[] {
+                "10;1;1001;0;nota;Rossi;Mario;123;m@x.it;via Roma;n",
+                "10;1;1002;0;;Bianchi;Anna;;;;",
+                "10;1;1001;0;;Verdi;Luca;;;;",
+                "10;1;1003;0;;" + new string('C', 21) + ";Ugo;;;;" });
+            Assert.Equal(MBData.ImportCSVErrorCode.csvGenericError, mb.ImportKeyUserFromCSVFileNewMode(csv, report));
+            Assert.Equal(0, mb.DsMaxiBox.KeyUserByCSV.Count);
+            string[] lines = File.ReadAllLines(report);
+            Assert.Contains(lines, l => l.Contains("0003") && l.Contains(Language.Stringhe.ChiavePresenteNelFileCSV));
+            Assert.Contains(lines, l => l.Contains("0004") && l.Contains(Language.Stringhe.Cognome + " " + Language.Stringhe.TroppoLungo));
+            Assert.DoesNotContain(lines, l => l.Contains("0001") || l.Contains("0002"));
+
+            File.WriteAllLines(csv, new List<string>(File.ReadAllLines(csv)).GetRange(0, 2));
+            Assert.Equal(MBData.ImportCSVErrorCode.csvOK, mb.ImportKeyUserFromCSVFileNewMode(csv, report));
+            Assert.Equal(2, mb.DsMaxiBox.KeyUserByCSV.Count);
+            Assert.Equal("Bianchi", mb.DsMaxiBox.KeyUserByCSV.FindBycustomer_codedepartment_codekey_number(10, 1, 1002).lastname);
+        }
     }
 }
