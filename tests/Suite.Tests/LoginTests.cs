@@ -37,6 +37,7 @@ namespace Suite.Tests
                 Assert.False(stat.CreditPswProtected);
                 Assert.Null(stat.Confirm("x", null, null));
             }
+            File.Delete(LoginForm.PasswordFile);
         }
     }
 }
