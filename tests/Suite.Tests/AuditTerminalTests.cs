@@ -37,9 +37,7 @@ namespace Suite.Tests
         void Open(string args)
         {
             Directory.CreateDirectory(dir);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "stubs/AuditTerminal/auditterminal.py")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string root = Ui.Root;
             standIn = Process.Start(new ProcessStartInfo("python3", $"\"{root}/stubs/AuditTerminal/auditterminal.py\" --port {Port} --state \"{State}\" {args}")
                 { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.StartsWith("Audit terminal on", standIn.StandardOutput.ReadLine());

@@ -12,11 +12,8 @@ namespace Suite.Tests
     {
         internal static string CreateDatabase()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "create-database.sh")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
             string db = Path.Combine(Path.GetTempPath(), "suite-test-" + Guid.NewGuid().ToString("N") + ".fdb");
-            Process p = Process.Start(new ProcessStartInfo("sh", "\"" + Path.Combine(root, "create-database.sh") + "\" \"" + db + "\"") { UseShellExecute = false });
+            Process p = Process.Start(new ProcessStartInfo("sh", "\"" + Path.Combine(Ui.Root, "create-database.sh") + "\" \"" + db + "\"") { UseShellExecute = false });
             p.WaitForExit();
             Assert.Equal(0, p.ExitCode);
             CommonSettings.SuiteSettings.CustomConnection = true;

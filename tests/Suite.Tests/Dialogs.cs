@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -44,6 +45,19 @@ namespace Suite.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>
+        /// The repository's root, above the tests' output folder: the stand-ins and scripts live there.
+        /// </summary>
+        public static readonly string Root = FindRoot();
+
+        static string FindRoot()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "create-database.sh")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            return root;
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);

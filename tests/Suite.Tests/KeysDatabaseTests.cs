@@ -12,9 +12,7 @@ namespace Suite.Tests
         public void AnOldKeyCardDatabaseIsImported()
         {
             DatabaseTests.CreateDatabase();
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "create-database.sh")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string root = Ui.Root;
             string old = Path.Combine(Path.GetTempPath(), "keycard-old-" + Guid.NewGuid().ToString("N") + ".fdb");
             // UTF8: under Mono, detaching the embedded engine from a CHARACTER SET NONE file never returns.
             string sql = File.ReadAllText(Path.Combine(root, "tests/Suite.Tests/Data/keycard_old.sql")).Replace("/tmp/keycard_old.fdb", old).Replace("SET NONE", "SET UTF8")

@@ -21,17 +21,9 @@ namespace Suite.Tests
     /// </summary>
     public class MaxiKeyTests
     {
-        static string Repo()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs/MaxiKey")))
-                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            return dir;
-        }
-
         static Process StartKey(string port, string state, string audits)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("python3", Repo() + "/stubs/MaxiKey/maxikey.py --port " + port +
+            ProcessStartInfo psi = new ProcessStartInfo("python3", Ui.Root + "/stubs/MaxiKey/maxikey.py --port " + port +
                 " --state " + state + (audits != null ? " --audits " + audits : ""));
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;

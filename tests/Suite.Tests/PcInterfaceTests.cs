@@ -23,9 +23,7 @@ namespace Suite.Tests
 
         public PcInterfaceTests()
         {
-            string dir = Environment.GetEnvironmentVariable("SUITE_ROOT") ?? Path.GetDirectoryName(typeof(PcInterfaceTests).Assembly.Location);
-            while (!File.Exists(Path.Combine(dir, "stubs/PcInterface/pcinterface.py")))
-                dir = Path.GetDirectoryName(dir);
+            string dir = Ui.Root;
             PlaceKey(SaleKey);
             standIn = Process.Start(new ProcessStartInfo("python3",
                 $"\"{Path.Combine(dir, "stubs/PcInterface/pcinterface.py")}\" --port {Port} --key \"{keyFile}\"")

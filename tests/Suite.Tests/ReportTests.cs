@@ -32,18 +32,8 @@ namespace Suite.Tests
         static object MakeDatabase()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            string db = Path.Combine(Path.GetTempPath(), "suite-reports-" + Process.GetCurrentProcess().Id + ".fdb");
-            File.Delete(db);
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "create-database.sh")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            Process p = Process.Start(new ProcessStartInfo("sh", Path.Combine(root, "create-database.sh") + " " + db) { UseShellExecute = false });
-            p.WaitForExit();
-            Assert.Equal(0, p.ExitCode);
-            SuiteSettings.CustomConnection = true;
-            SuiteSettings.CustomServerType = 1;
+            string db = DatabaseTests.CreateDatabase();
             SuiteSettings.CustomDatasource = "localhost";
-            SuiteSettings.CustomNorraRioSuiteDatabase = db;
             SuiteSettings.CurrencyDecimalDigits = 2;
             Assert.Empty(Dialogs.Run(delegate
             {
