@@ -2,13 +2,17 @@
 # Installs what a clean Debian machine lacks to build, run and test the suite.
 set -e
 cd "$(dirname "$0")"
-pkgs="mono-complete libgdiplus xvfb xauth firebird3.0-server-core firebird3.0-utils libfbclient2"
+pkgs="mono-complete libgdiplus xvfb xauth firebird3.0-server-core firebird3.0-utils libfbclient2 cups printer-driver-cups-pdf"
 missing=""
 for p in $pkgs; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
+# A printer for Statistics' preview and print jobs: a CUPS queue "PDF" writing to ~/PDF.
+pgrep -x cupsd >/dev/null || cupsd
+lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+lpadmin -d PDF
 # FirebirdClient's embedded mode loads "fbembed": let it resolve to Firebird 3's client library.
 fbclient=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
 [ -e /usr/lib/libfbembed.so ] || ln -s "$fbclient" /usr/lib/libfbembed.so

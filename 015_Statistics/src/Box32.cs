@@ -1830,8 +1830,8 @@ namespace Statistics
 		}
 
 		/// <summary>
-		/// Accepts only .box files under the Data folder and .aed files under the Eva folder, both
-		/// fixed folders below the user's Documents. The match is a case-sensitive path prefix.
+		/// Accepts only .box files under the statistics Data folder and .aed files under the Eva
+		/// folder, as the suite settings name them. The match is a case-sensitive path prefix.
 		/// </summary>
 		private void OpenFile_Click(object sender, EventArgs e)
 		{
@@ -1865,12 +1865,10 @@ namespace Statistics
 			{
 				string fileName = openFileDialog.FileName;
 
-				string filePath = System.IO.Path.GetDirectoryName(fileName) + "\\";
+				string filePath = System.IO.Path.GetFullPath(System.IO.Path.GetDirectoryName(fileName) + "\\");
 
-				string evaDir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)
-					+ "\\GALLALIA\\NorraRio Suite\\Eva\\";
-				string dataDir = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)
-				+ "\\GALLALIA\\NorraRio Suite\\Data\\";
+				string evaDir = System.IO.Path.GetFullPath(SuiteSettings.StatisticsEvaDir);
+				string dataDir = System.IO.Path.GetFullPath(SuiteSettings.StatisticsDataDir);
 
 
 				if ( (System.IO.Path.GetExtension(fileName) != BoxExtension)
@@ -2405,6 +2403,9 @@ namespace Statistics
                     DialogResult res = pd.ShowDialog();
                     if (res == DialogResult.OK)
                     {
+                        // Mono's preview leaves its own controller on the document: print to the printer, then give it back.
+                        PrintController previewController = myDocument.PrintController;
+                        myDocument.PrintController = new PrintControllerWithStatusDialog(new StandardPrintController());
                         switch (myDocument.PrinterSettings.PrintRange)
                         {
                             case PrintRange.AllPages:
@@ -2425,6 +2426,7 @@ namespace Statistics
                                     myDocument.Print();
                                 break;
                         }
+                        myDocument.PrintController = previewController;
                     }
                 }
             }
@@ -2559,7 +2561,7 @@ namespace Statistics
                             System.IO.File.Copy(mySettings.LastAudit, saveFileDialogMZS.FileName);
                             mySettings.LastAudit = saveFileDialogMZS.FileName;
                             mySettings.Save();
-                            CurrentFile = new BoxFile(saveFileDialogMZS.FileName, "", false);
+                            CurrentFile = new BoxFile(saveFileDialogMZS.FileName, CurrentFile.AedFileName, false);
                             OpenFileAndPrint();
 
                         } /* fine DRmzs == DialogResult.OK */
@@ -2587,7 +2589,7 @@ namespace Statistics
                             System.IO.File.Copy(CurrentFile.AedFileName, saveFileDialogEVA.FileName);
                             LastAedFileName = saveFileDialogEVA.FileName;
                             mySettings.Save();
-                            CurrentFile = new BoxFile(saveFileDialogEVA.FileName, "", false);
+                            CurrentFile = new BoxFile(CurrentFile.FileName, saveFileDialogEVA.FileName, false);
                             OpenFileAndPrint();
 
                         } /* fine DReva == DialogResult.OK */

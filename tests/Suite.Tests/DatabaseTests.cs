@@ -70,6 +70,23 @@ namespace Suite.Tests
         }
 
         [Fact]
+        public void StatisticRowIsRecordedOncePerFile()
+        {
+            string db = CreateDatabase();
+            MBData mb = new MBData();
+            Assert.False(mb.SearchStatistic("a.box"));
+            Assert.True(mb.InsertStatistic("0012345678901234567", "OPERATOR01", "a.box", "a.aed", 2, 1, true, false));
+            Assert.True(mb.SearchStatistic("a.box"));
+            Assert.False(mb.SearchStatistic("b.box"));
+            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
+            {
+                cn.Open();
+                Assert.Equal("0012345678901234", new FbCommand("select \"operator_number\" from \"statistic\" where \"filename_box\" = 'a.box'", cn).ExecuteScalar());
+                Assert.Equal(1L, Convert.ToInt64(new FbCommand("select count(*) from \"statistic\"", cn).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
         public void UsersCsvIsStagedInKeyUserByCsvAndItsFaultsReported()
         {
             CreateDatabase();
