@@ -2367,6 +2367,12 @@ namespace Statistics
         /// </summary>
         private void ClosePreview(object sender, EventArgs e)
 		{
+            // From ElaborateData's worker: after the preview it posted, not while it runs.
+            if (InvokeRequired)
+            {
+                Invoke(new EventHandler(ClosePreview), sender, e);
+                return;
+            }
             previewControl.Document = null;
 			previewControl.InvalidatePreview();
 
