@@ -800,6 +800,9 @@ namespace KeyCard
                 // This filter holds only until a tree node is selected. Selecting Nodes[0] raises
                 // AfterSelect, which replaces it.
                 dvwUser.Table = mzsDB.DsMaxiBox.key_user_view;
+                // Bound again: Mono maps the grid's columns only when the view is bound with its table.
+                dgwUser.DataSource = null;
+                dgwUser.DataSource = dvwUser;
                 dvwUser.RowFilter = "customer_code =1";
                 if (tvwCustomer.Nodes.Count > 0)
                 {

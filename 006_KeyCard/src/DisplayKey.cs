@@ -235,6 +235,7 @@ namespace KeyCard
                 {
                     txtCredit.MaxLength = 5;
                     txtCredit.Mask = CommonSettings.SuiteSettings.CreditMask();
+                    txtCredit.TextMaskFormat = MaskFormat.IncludePrompt; // Mono resets it with each new mask
                 }
                 txtChargeValue.Mask = "00000";
                 txtChargeNumber.Mask = "000";
@@ -462,6 +463,7 @@ namespace KeyCard
                     }
                     
                     txtBonus1Credit.Mask = CommonSettings.SuiteSettings.CreditMask();
+                    txtBonus1Credit.TextMaskFormat = MaskFormat.IncludePrompt; // Mono resets it with each new mask
                     lblBonus1Credit.Text = CommonSettings.SuiteSettings.IntToCurrency(med.Bonus1.Credit);
                     txtBonus1Credit.Text = med.Bonus1.Credit.ToString("00000");
 
@@ -1113,6 +1115,7 @@ namespace KeyCard
                                 else
                                     txtCredit.Text = CommonSettings.SuiteSettings.CreditMask();
                                 txtCredit.Mask = CommonSettings.SuiteSettings.CreditMask();
+                                txtCredit.TextMaskFormat = MaskFormat.IncludePrompt; // Mono resets it with each new mask
                             }
                             
                             break;
