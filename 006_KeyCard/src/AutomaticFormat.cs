@@ -102,6 +102,7 @@ namespace KeyCard
                     mtxtCredit.Mask = String.Empty;
                     mtxtCredit.Text = "0";
                 }
+                mtxtCredit.TextMaskFormat = MaskFormat.IncludePrompt; // Mono resets it with each new mask
             }
         }
         private void NotifyKeyNumber()
@@ -693,6 +694,7 @@ namespace KeyCard
 
                 if (!negative) mtxtCredit.Mask = SuiteSettings.CreditMask();
                 else mtxtCredit.Mask = String.Empty;
+                mtxtCredit.TextMaskFormat = MaskFormat.IncludePrompt; // Mono resets it with each new mask
                 mtxtCredit.Text = "0";
             }
         }
