@@ -11,8 +11,9 @@ if [ -n "$missing" ]; then
 fi
 # A printer for Statistics' preview and print jobs: a CUPS queue "PDF" writing to ~/PDF.
 pgrep -x cupsd >/dev/null || cupsd
-lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
-lpadmin -d PDF
+for i in 1 2 3 4 5; do lpstat -r 2>&1 | grep -q "is running" && break; sleep 1; done
+{ lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null; } \
+    && lpadmin -d PDF || echo "setup.sh: no printer queue (CUPS not running); Statistics' print and preview need one" >&2
 # FirebirdClient's embedded mode loads "fbembed": let it resolve to Firebird 3's client library.
 fbclient=$(ls /usr/lib/*/libfbclient.so.2 | head -n 1)
 [ -e /usr/lib/libfbembed.so ] || ln -s "$fbclient" /usr/lib/libfbembed.so
