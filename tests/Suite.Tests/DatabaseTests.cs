@@ -23,6 +23,16 @@ namespace Suite.Tests
         }
 
         /// <summary>
+        /// An open embedded connection to a test database, without pooling.
+        /// </summary>
+        internal static FbConnection Open(string db)
+        {
+            FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db);
+            cn.Open();
+            return cn;
+        }
+
+        /// <summary>
         /// Pooled embedded attachments still open when the process ends make it hang there.
         /// </summary>
         public void Dispose()
@@ -58,9 +68,8 @@ namespace Suite.Tests
         {
             string db = CreateDatabase();
             new MBData();
-            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
+            using (FbConnection cn = Open(db))
             {
-                cn.Open();
                 new FbCommand("update DB_VER set VER = 3", cn).ExecuteNonQuery();
             }
             Exception refused = null;
@@ -78,9 +87,8 @@ namespace Suite.Tests
             Assert.True(mb.InsertStatistic("0012345678901234567", "OPERATOR01", "a.box", "a.aed", 2, 1, true, false));
             Assert.True(mb.SearchStatistic("a.box"));
             Assert.False(mb.SearchStatistic("b.box"));
-            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
+            using (FbConnection cn = Open(db))
             {
-                cn.Open();
                 Assert.Equal("0012345678901234", new FbCommand("select \"operator_number\" from \"statistic\" where \"filename_box\" = 'a.box'", cn).ExecuteScalar());
                 Assert.Equal(1L, Convert.ToInt64(new FbCommand("select count(*) from \"statistic\"", cn).ExecuteScalar()));
             }

@@ -21,9 +21,8 @@ namespace Suite.Tests
         static void Database(params string[] rows)
         {
             string db = DatabaseTests.CreateDatabase();
-            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
+            using (FbConnection cn = DatabaseTests.Open(db))
             {
-                cn.Open();
                 new FbCommand("insert into \"customer\" values (1, 'Uno', '')", cn).ExecuteNonQuery();
                 new FbCommand("insert into \"department\" values (1, 1, 'Rep')", cn).ExecuteNonQuery();
                 foreach (string row in rows)

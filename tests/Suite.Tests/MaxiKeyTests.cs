@@ -204,9 +204,8 @@ namespace Suite.Tests
             mb.MaxiBoxSaveToFile(audits, bin);
             Assert.Equal(file.ToArray(), File.ReadAllBytes(bin));
             File.Delete(bin);
-            using (FbConnection cn = new FbConnection("user id=SYSDBA;password=masterkey;server type=Embedded;pooling=false;database=" + db))
+            using (FbConnection cn = DatabaseTests.Open(db))
             {
-                cn.Open();
                 Assert.Equal(2L, Convert.ToInt64(new FbCommand("select count(*) from \"audit\"", cn).ExecuteScalar()));
                 Assert.Equal(23L, Convert.ToInt64(new FbCommand("select count(*) from \"charge\"", cn).ExecuteScalar()));
             }
