@@ -24,6 +24,11 @@ namespace CyvaRa
         /// </summary>
         private static byte[] header = new byte[85];
         private static byte[] footer = new byte[11];
+        /// <summary>
+        /// Header and footer go between bytes and chars one byte to one char: the system code page
+        /// where it is single-byte (Windows), Latin-1 where it is not (UTF-8 under Mono).
+        /// </summary>
+        private static readonly Encoding HeaderEncoding = Encoding.Default.IsSingleByte ? Encoding.Default : Encoding.GetEncoding(28591);
 
         /// <summary>
         /// These arrays hold the fields of the last header parsed by HeaderCheck.
@@ -90,7 +95,7 @@ namespace CyvaRa
                 using (BinaryReader reader = new BinaryReader(fs))
                 {
                     if (reader.Read(header, 0, HEADER_LEN) != HEADER_LEN) return false;
-                    headerStr = Encoding.Default.GetString(header);
+                    headerStr = HeaderEncoding.GetString(header);
                     HeaderCheck(headerStr, ref TermNum, ref OperatorName);
 
                     byte[] data = new byte[length];
@@ -100,7 +105,7 @@ namespace CyvaRa
                     body = new Queue<byte>(data);
 
                     result = reader.Read(footer, 0, FOLLOWER_LEN) == FOLLOWER_LEN;
-                    footerStr = Encoding.Default.GetString(footer);
+                    footerStr = HeaderEncoding.GetString(footer);
                     if (!FooterCheck(data, footer)) return false;
                     
                     reader.Close();
@@ -238,12 +243,12 @@ namespace CyvaRa
         }
         
         /// <summary>
-        /// Index 83 is read after converting with the system code page, so it is the raw checksum
+        /// Index 83 is read after converting with HeaderEncoding, so it is the raw checksum
         /// byte.
         /// </summary>
         public static byte HeaderCHK8(string header)
         {
-            byte[] bytes = Encoding.Default.GetBytes(header);
+            byte[] bytes = HeaderEncoding.GetBytes(header);
             return bytes[83];
         }
 
@@ -515,7 +520,7 @@ namespace CyvaRa
 
                 header = string.Empty;
                 byte[] bytes = headerQueue.ToArray();
-                header = Encoding.Default.GetString(bytes);
+                header = HeaderEncoding.GetString(bytes);
                 // A failed header check is kept in result, and the rest of the file is still read
                 // before returning.
                 if (!HeaderCheck(header, ref TermNum, ref OperatorName)) 
@@ -567,7 +572,7 @@ namespace CyvaRa
 
                 header = string.Empty;
                 bytes = headerQueue1.ToArray();
-                header = Encoding.Default.GetString(bytes);
+                header = HeaderEncoding.GetString(bytes);
                 if (!HeaderCheck(header, ref TermNum, ref OperatorName))
                     result = FileCompare.fcError;
 

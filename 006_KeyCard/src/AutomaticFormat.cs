@@ -83,6 +83,7 @@ namespace KeyCard
 
             mtxtKeyNumber.Mask = "0000000";
             txtKeyNumber2.Mask = "0000000";
+            mtxtKeyNumber.TextMaskFormat = txtKeyNumber2.TextMaskFormat = MaskFormat.IncludePromptAndLiterals; // Mono resets it with each new mask
 
             _bonusEnabled = BonusEnabled;
             _withCSV = WithCSV;

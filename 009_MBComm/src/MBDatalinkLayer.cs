@@ -34,6 +34,7 @@ namespace MBComm
             set { m_link = value; }
         }
         private SerialPort myPort;
+        private bool handlerAttached;
         
         private object ReceiveSegnal;
         
@@ -50,11 +51,13 @@ namespace MBComm
         {
             myPort = p;
             myPort.DataReceived += new SerialDataReceivedEventHandler(p_DataReceived);
+            handlerAttached = true;
         }
 
         internal void ReleaseSerialPort()
         {
             myPort.DataReceived -= new SerialDataReceivedEventHandler(p_DataReceived);
+            handlerAttached = false;
         }
 
         /// <summary>
@@ -185,9 +188,10 @@ namespace MBComm
                 if (!myPort.IsOpen)
                 {
                     myPort.Open();
-                    // Mono never raises DataReceived: poll the handler while the port is open.
+                    // Mono never raises DataReceived: poll the handler while it is attached and the
+                    // port is open; a failing port ends the poll as it would end the events.
                     if (Type.GetType("Mono.Runtime") != null)
-                        new Thread(delegate() { while (myPort.IsOpen) { if (myPort.BytesToRead > 0) p_DataReceived(myPort, null); Thread.Sleep(10); } }) { IsBackground = true }.Start();
+                        new Thread(delegate() { try { while (myPort.IsOpen) { if (handlerAttached && myPort.BytesToRead > 0) p_DataReceived(myPort, null); Thread.Sleep(10); } } catch { } }) { IsBackground = true }.Start();
                 }
                 myPort.BaudRate = 9600;
                 byte[] sbr = new byte[] { SBR, BR2 };

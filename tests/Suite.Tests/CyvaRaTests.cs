@@ -36,6 +36,30 @@ namespace Suite.Tests
         }
 
         [Fact]
+        public void AuditWithAChecksumByteAbove0x7FPassesTheImportsHeaderCheck()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "cyvara_" + Guid.NewGuid().ToString("N") + ".caa");
+            List<byte> bytes = new List<byte>(System.Text.Encoding.ASCII.GetBytes(
+                "<001|OPERATOR01|KIT0000000000000001|20240131|235959|caa|00042|LD0001|LDR000|005|ZZ|?>\r\nDXS*NIS0000001*VA*V1/1*1\r\nDXE*1*1\r\n<0000|0000>\r\n"));
+            bytes[83] = 0x90; // the sum of characters 1 to 82, kept to its low byte
+            File.WriteAllBytes(file, bytes.ToArray());
+            try
+            {
+                string term = "", oper = "", header = "";
+                Queue<byte> body = new Queue<byte>();
+                Assert.True(CyvaRa.CyvaRa.FileCheck(file, ref term, ref oper, ref header, ref body));
+                Assert.Equal(0x90, CyvaRa.CyvaRa.HeaderCHK8(header));
+                Assert.Equal(CyvaRa.CyvaRa.HeaderCalculateCHK8(header), CyvaRa.CyvaRa.HeaderCHK8(header));
+                Assert.Equal(@"Zip_NorraRio\KIT0000000000000001\KIT0000000000000001_20240131235959.caa", CyvaRa.CyvaRa.IncomingFilePrepare(""));
+                bytes[83] = 0x91;
+                File.WriteAllBytes(file, bytes.ToArray());
+                Assert.True(CyvaRa.CyvaRa.FileCheck(file, ref term, ref oper, ref header, ref body));
+                Assert.NotEqual(CyvaRa.CyvaRa.HeaderCalculateCHK8(header), CyvaRa.CyvaRa.HeaderCHK8(header));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void MotFileBecomesTheCyvaRaFirmwareFileAndABadChecksumIsRefused()
         {
             string dir = Path.Combine(Path.GetTempPath(), "fw_" + Guid.NewGuid().ToString("N")) + "/";

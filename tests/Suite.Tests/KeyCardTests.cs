@@ -31,7 +31,7 @@ namespace Suite.Tests
         }
 
         [Fact]
-        public void ACreditEditedOnTheKeyViewIsTheOneWritten()
+        public void ACreditEditedOnTheKeyViewIsTheOneWrittenAndAnEndNumberWithZerosIsTheOneRead()
         {
             Database();
             using (Form form = new Form())
@@ -45,6 +45,13 @@ namespace Suite.Tests
                 Ui.Field<MaskedTextBox>(view, "txtCredit").Text = "02550";
                 Assert.True(view.GetKey(ref key));
                 Assert.Equal(2550, ((PCom.StandardMedia)key).Credit);
+            }
+            using (AutomaticFormat format = new AutomaticFormat(false, false))
+            {
+                MaskedTextBox end = Ui.Field<MaskedTextBox>(format, "txtKeyNumber2");
+                end.Text = "0000102";
+                Assert.True((bool)Ui.Call(format, "ValidateData", end, new System.ComponentModel.CancelEventArgs()));
+                Assert.Equal(102u, Convert.ToUInt32(end.Text));
             }
         }
 

@@ -181,9 +181,11 @@ namespace Suite.Tests
             }
             finally
             {
+                // The key goes away while the released port is still open: the run must live on.
                 m.Stop();
-                port.Close();
                 StopKey(key, dir);
+                Thread.Sleep(500);
+                port.Close();
             }
             Assert.Equal(2, got.Count);
             Assert.Equal(3, got[0].Header.NumberOfTransaction);
