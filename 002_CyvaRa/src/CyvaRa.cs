@@ -166,13 +166,13 @@ namespace CyvaRa
 
                         // The footer test runs before the counting, so the footer line itself is
                         // never counted.
-                        if (isFooter(s))
+                        if (s.Length > 0 && isFooter(s))
                             checkHeader = false;
 
                         if (checkHeader)
                             length += s.Length + 2;
 
-                        if (isHeader(s))
+                        if (s.Length > 0 && isHeader(s))
                         {
                             checkHeader = true;
                             // Only the part of the header line after the 85 header characters
@@ -347,14 +347,16 @@ namespace CyvaRa
         }
 
         /// <summary>
-        /// Only the '&lt;' at index 0 and the '&gt;' at index 10 decide the result.
+        /// The '&lt;' at index 0, the '&gt;' at index 10 and the big-endian CRC-32 in bytes 6-9
+        /// decide the result.
         /// </summary>
         private static bool FooterCheck(byte[] body, byte[] follower)
         {
             uint crcref = GetCrc32(body, body.Length);
             if ((follower[0] != '<') || (follower[10] != '>'))
                 return false;
-            return true;
+            uint crc = ((uint)follower[6] << 24) | ((uint)follower[7] << 16) | ((uint)follower[8] << 8) | follower[9];
+            return crc == crcref;
         }
 
         /// <summary>
@@ -468,8 +470,8 @@ namespace CyvaRa
         }
 
         /// <summary>
-        /// Each queue holds the 85 header bytes followed by the body, so the comparison covers
-        /// both. A short file makes ReadByte throw, which gives fcError.
+        /// Each queue holds only the body, after the 85 header bytes are removed, so the
+        /// comparison covers the body. A short file makes ReadByte throw, which gives fcError.
         /// </summary>
         public static FileCompare FilesWithSameBody(string fileName1, string fileName2)
         {
@@ -538,6 +540,7 @@ namespace CyvaRa
                 }
                 reader.Close();
 
+                for (int k = 0; k < HEADER_LEN; k++) headerQueue.Dequeue();
                 queue1 = headerQueue;
                 if (!FooterCheck(queue1.ToArray(), follower1))
                     result = FileCompare.fcError;
@@ -588,6 +591,7 @@ namespace CyvaRa
                 }
                 reader1.Close();
 
+                for (int k = 0; k < HEADER_LEN; k++) headerQueue1.Dequeue();
                 queue2 = headerQueue1;
                 if (!FooterCheck(queue2.ToArray(), follower2))
                     result = FileCompare.fcError;

@@ -16,6 +16,15 @@ namespace Suite.Tests
             return CyvaRa.CyvaRa.FileCheck(file, ref term, ref oper, ref header, ref body);
         }
 
+        /// <summary>The follower a terminal writes after a body: '&lt;', length, '|', CRC-32, '&gt;', each big-endian.</summary>
+        internal static byte[] Follower(byte[] body)
+        {
+            uint crc = CyvaRa.CyvaRa.GetCrc32(body, body.Length);
+            int n = body.Length;
+            return new byte[] { (byte)'<', (byte)(n >> 24), (byte)(n >> 16), (byte)(n >> 8), (byte)n, (byte)'|',
+                (byte)(crc >> 24), (byte)(crc >> 16), (byte)(crc >> 8), (byte)crc, (byte)'>', 13, 10 };
+        }
+
         [Fact]
         public void WrittenFileIsAcceptedAndTruncatedOneRefused()
         {
@@ -29,6 +38,10 @@ namespace Suite.Tests
                 Assert.Equal(85 + 8 + 11, new FileInfo(file).Length);
                 Assert.True(Check(file));
                 byte[] all = File.ReadAllBytes(file);
+                all[85] ^= 0xFF;
+                File.WriteAllBytes(file, all);
+                Assert.False(Check(file));
+                all[85] ^= 0xFF;
                 File.WriteAllBytes(file, new List<byte>(all).GetRange(0, all.Length - 11).ToArray());
                 Assert.False(Check(file));
             }
@@ -40,7 +53,8 @@ namespace Suite.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "cyvara_" + Guid.NewGuid().ToString("N") + ".caa");
             List<byte> bytes = new List<byte>(System.Text.Encoding.ASCII.GetBytes(
-                "<001|OPERATOR01|KIT0000000000000001|20240131|235959|caa|00042|LD0001|LDR000|005|ZZ|?>\r\nDXS*NIS0000001*VA*V1/1*1\r\nDXE*1*1\r\n<0000|0000>\r\n"));
+                "<001|OPERATOR01|KIT0000000000000001|20240131|235959|caa|00042|LD0001|LDR000|005|ZZ|?>\r\nDXS*NIS0000001*VA*V1/1*1\r\nDXE*1*1\r\n"));
+            bytes.AddRange(Follower(bytes.GetRange(85, bytes.Count - 85).ToArray()));
             bytes[83] = 0x90; // the sum of characters 1 to 82, kept to its low byte
             File.WriteAllBytes(file, bytes.ToArray());
             try

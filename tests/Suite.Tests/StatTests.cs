@@ -41,7 +41,8 @@ namespace Suite.Tests
         static bool Check(string header)
         {
             string file = Temp(".caa"), term = "", oper = "", head = "";
-            File.WriteAllText(file, header + "\r\n" + string.Join("\r\n", Eva) + "\r\n<0000|0000>\r\n");
+            byte[] written = System.Text.Encoding.ASCII.GetBytes("\r\n" + string.Join("\r\n", Eva) + "\r\n");
+            File.WriteAllBytes(file, System.Text.Encoding.ASCII.GetBytes(header).Concat(written).Concat(CyvaRaTests.Follower(written)).ToArray());
             try
             {
                 Queue<byte> body = new Queue<byte>();
