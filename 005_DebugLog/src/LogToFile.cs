@@ -68,6 +68,9 @@ namespace DebugLog
                         LineCount++;
                     }                
                 }
+                if (strLine != "")
+                    Debug.WriteLine(strLine);
+                Debug.Flush();
             }
 #endif
         }
