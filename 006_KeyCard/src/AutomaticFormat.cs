@@ -916,6 +916,7 @@ namespace KeyCard
             switch (sender.Name)
             {
                 case "txtKeyNumber":
+                case "mtxtKeyNumber":
                 case "txtKeyNumber2":
                     if (CheckKeyNumberM(sender.Text))
                     {
@@ -931,6 +932,7 @@ namespace KeyCard
                     break;
 
                 case "txtCredit":
+                case "mtxtCredit":
                     // The accepted credit range depends on the negative-credit setting.
                     if (negative)
                     {
@@ -1166,6 +1168,7 @@ namespace KeyCard
                     if (mzsDB.SearchKey(GetValueFromCombo(cboCustomerCode), GetValueFromCombo(cboDepartmentCode), Convert.ToInt32(mtxtKeyNumber.Text)))
                     {
                         errFormat.SetError(mtxtKeyNumber, Language.Stringhe.ValoreInDB);
+                        _startFormat = false;
                         return;
                     }
 
