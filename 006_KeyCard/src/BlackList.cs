@@ -1298,15 +1298,13 @@ namespace KeyCard
             //Mod 09-07-2008
             if (!IsDepCodeSelected())
                 return;
-            dlgSaveFile.ShowDialog();
-            if (!string.IsNullOrEmpty(dlgSaveFile.FileName))
+            if (dlgSaveFile.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(dlgSaveFile.FileName))
                 ExportFile(dlgSaveFile.FileName,
                     ExtractBlackListFromDataset());
         }
         private void tstSaveKey_Click(object sender, EventArgs e)
         {
-            dlgSaveFile.ShowDialog();
-            if (!string.IsNullOrEmpty(dlgSaveFile.FileName))
+            if (dlgSaveFile.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(dlgSaveFile.FileName))
             {
                 SaveFile(dlgSaveFile.FileName, lvwCurrentMedia);
             }
@@ -1526,7 +1524,7 @@ namespace KeyCard
                 DateTime now = DateTime.Now;
                 dk.Day = (byte)now.Day;
                 dk.Month = (byte)now.Month;
-                dk.Year = (byte)now.Month;
+                dk.Year = (byte)(now.Year % 100);
                 dk.Hour = (byte)now.Hour;
                 dk.Minutes = (byte)now.Minute;
                 dk.OperatorName = "DATAKEY";
