@@ -1260,6 +1260,9 @@ namespace KeyCard
                 // then built from that list alone and the standard switch below is skipped.
                 if (cboFunctionCode.Items.Count == 2)
                 {
+                    // A black list key shares this list for display only; it is returned as read.
+                    if (_currentFunction == FunctionCodeValue.fcBlackList)
+                        return true;
                     if (cboFunctionCode.SelectedIndex == 0)
                     {
                         DataKey k = new DataKey();
