@@ -33,8 +33,10 @@ namespace KeyCard
                 string file = CommonSettings.SuiteSettings.ImageDir + userID.ToString();
                 myBitmap.Save(file);
             }
-            catch
+            catch (Exception mySaveExcpt)
             {
+                DebugLog.LogToFile.Out("Catched exception in SavePhoto: " + mySaveExcpt.Message);
+                throw;
             }
         }
         /// <summary>
