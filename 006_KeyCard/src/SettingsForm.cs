@@ -48,9 +48,14 @@ namespace KeyCard
 
         /// <summary>
         /// This is the same Settings.Default instance that chkNegative and chkMifareInfo are bound
-        /// to. Their changes reach it on every toggle and are persisted with Purse by Save.
+        /// to. Their changes reach it on every toggle and are persisted with Purse by Save; Cancel
+        /// puts back the values they had when the form was loaded.
         /// </summary>
         private Settings mySettings = Settings.Default;
+
+        private bool originalNegative;
+
+        private bool originalShowMifareExtraData;
 
         private TabControl tabControl;
 
@@ -673,6 +678,8 @@ namespace KeyCard
 
         private void SettingsForm_Load(object sender, EventArgs e)
         {
+            originalNegative = mySettings.Negative;
+            originalShowMifareExtraData = mySettings.ShowMifareExtraData;
             InitializeLanguage();
             cbPurseLoad();
             // Settings store the purse as 1..3 and the list index is 0..2. A stored 0 gives -1,
@@ -754,6 +761,8 @@ namespace KeyCard
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            mySettings.Negative = originalNegative;
+            mySettings.ShowMifareExtraData = originalShowMifareExtraData;
             Close();
         }
 
@@ -769,7 +778,7 @@ namespace KeyCard
         {
             try
             {
-                // Any exception in these steps skips the rest and shows no message.
+                // Any exception in these steps skips the rest and is shown in a message box.
                 SaveSettings();
                 // The secret code for the chosen purse is reloaded only when the codes file write
                 // reports success.
@@ -796,8 +805,9 @@ namespace KeyCard
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Language.Stringhe.Attenzione, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
