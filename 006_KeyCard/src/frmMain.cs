@@ -362,10 +362,11 @@ namespace KeyCard
         {
             // Must run before GetKey, because GetKey replaces currentMedia with the edited data.
             // KeyPrev has to keep the values read from the key, since Manager_WritePerformed logs
-            // them as the "before" side. Needs currentMedia to be non-null.
+            // them as the "before" side. A null currentMedia, cleared after a wrong operator code,
+            // stores nothing.
             currentMedia_StoreInitialData();
 
-            Key initialKeyState = new Key(currentMedia);
+            Key initialKeyState = currentMedia == null ? null : new Key(currentMedia);
             if (myDisplayKey.GetKey(ref currentMedia))
             {
                 if (currentMedia.FunctionCode == FunctionCodeValue.fcSale || currentMedia.FunctionCode == FunctionCodeValue.fcFreeSale)
@@ -828,6 +829,11 @@ namespace KeyCard
         /// </summary>
         void EventSource_ErrorReceived(object sender, PCom.ErrorEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new EventHandler<PCom.ErrorEventArgs>(EventSource_ErrorReceived), sender, e);
+                return;
+            }
             switch (e.ErrorCode)
             {
                 case ErrorByteValue.errDataRange:
@@ -1358,6 +1364,7 @@ namespace KeyCard
         /// </summary>
         public void currentMedia_StoreInitialData()
         {
+            if (currentMedia == null) return;
             currentMediaPrev_functionCode = currentMedia.FunctionCode;
 
             KeyPrev.Reset((int)currentMediaPrev_functionCode);
