@@ -15,8 +15,8 @@ namespace WelviVo
             // If DataChanged is not null, then raise the event
             if (this.DataChanged != null)
             {
-                // The e argument is ignored and listeners always receive EventArgs.Empty.
-                this.DataChanged(sender, System.EventArgs.Empty);
+                // Listeners receive the e argument passed by the caller.
+                this.DataChanged(sender, e);
             }
         }
     }
