@@ -294,10 +294,9 @@ namespace MBComm
         internal override void ResponseManager(byte[] response)
         {
             this.CommandComplete = true;
-            if ((response != null) && (response.Length > 0))
+            if ((response != null) && (response.Length > 2))
             {
-                // Reads response[2] without a length check; a reply shorter than 3 bytes throws
-                // out of the comm loop.
+                // Reads the version from response[2]; a reply shorter than 3 bytes is ignored.
                 MBCommandManager.GetInstance().Version = (MaxikeyVersion)response[2];
 
                 switch (response[0])
