@@ -309,10 +309,10 @@ namespace MBComm
                             switch (response[2])
                             {
                                 case (byte)MaxikeyVersion.First:
-                                    MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPVersionRead());
+                                    lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPVersionRead()); }
                                     break;
                                 case (byte)MaxikeyVersion.Second:
-                                    MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPExtendedVersionRead());
+                                    lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPExtendedVersionRead()); }
                                     break;
                             }
                         }
@@ -321,7 +321,7 @@ namespace MBComm
                     case 1:
                         if (!update)
                         {
-                            MBCommandManager.GetInstance().m_CommandList.Enqueue(new MBStatus());
+                            lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new MBStatus()); }
                         }
                         break;
                 }

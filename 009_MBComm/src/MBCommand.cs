@@ -86,7 +86,7 @@ namespace MBComm
             // The queue is cleared only when a handler is attached to UPError.
             if (this.UPError != null)
             {
-                m_CommandList.Clear();
+                lock (m_CommandList) { m_CommandList.Clear(); }
                 this.UPError(this, EventArgs.Empty);
             }
         }
@@ -165,19 +165,22 @@ namespace MBComm
                         this.Status = MaxikeyStatus.NotPresent;
                         // Pending commands are dropped when the link goes down, because the key
                         // may have been changed.
-                        this.m_CommandList.Clear();
+                        lock (m_CommandList) { this.m_CommandList.Clear(); }
                         m_dl.OpenLink();
                     }
                     else
                     {
-                        if (m_CommandList.Count == 0)
+                        lock (m_CommandList)
                         {
-                            m_CommandList.Enqueue(new GP_Status(this.MkUpdate));
-                        }
+                            if (m_CommandList.Count == 0)
+                            {
+                                m_CommandList.Enqueue(new GP_Status(this.MkUpdate));
+                            }
 
-                        if (currentCommand == null)
-                        {
-                            currentCommand = m_CommandList.Dequeue();
+                            if (currentCommand == null)
+                            {
+                                currentCommand = m_CommandList.Dequeue();
+                            }
                         }
 
                         // A timeout returns null and clears Link, so the next pass renegotiates;
@@ -267,8 +270,11 @@ namespace MBComm
                 m_mkContent.Clear();
                 if (AuditLenght.Count > 0)
                 {
-                    m_CommandList.Enqueue(new MBReadHeader(currentAudit));
-                    m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
+                    lock (m_CommandList)
+                    {
+                        m_CommandList.Enqueue(new MBReadHeader(currentAudit));
+                        m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
+                    }
                 }
             }
         }
@@ -276,13 +282,13 @@ namespace MBComm
         #region Reset
         public void Reset()
         {
-            m_CommandList.Enqueue(new MBReset());
+            lock (m_CommandList) { m_CommandList.Enqueue(new MBReset()); }
         }
         #endregion
         #region User Programming
         public void UPErase()
         {
-            m_CommandList.Enqueue(new UPErase());
+            lock (m_CommandList) { m_CommandList.Enqueue(new UPErase()); }
         }
         /// <summary>
         /// Called when an audit's transactions are all read; it queues the next audit or raises
@@ -294,8 +300,11 @@ namespace MBComm
             if (AuditLenght.Count > 0)
             {
                 currentAudit++;
-                m_CommandList.Enqueue(new MBReadHeader(currentAudit));
-                m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
+                lock (m_CommandList)
+                {
+                    m_CommandList.Enqueue(new MBReadHeader(currentAudit));
+                    m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
+                }
             }
             else
             {
@@ -308,7 +317,7 @@ namespace MBComm
 
         public void UPWritePage(UInt16 Address, byte[] data)
         {
-            m_CommandList.Enqueue(new UPPageProgram(Address,data));
+            lock (m_CommandList) { m_CommandList.Enqueue(new UPPageProgram(Address,data)); }
         }
         /// <summary>
         /// Chooses the version-write format for the version reported by the last status poll.
@@ -318,10 +327,10 @@ namespace MBComm
             switch (m_version)
             {
                 case MaxikeyVersion.First:
-                    m_CommandList.Enqueue(new UPVersionWrite(name));
+                    lock (m_CommandList) { m_CommandList.Enqueue(new UPVersionWrite(name)); }
                     break;
                 case MaxikeyVersion.Second:
-                    m_CommandList.Enqueue(new UPExtendedVersionWrite(sysID, name));
+                    lock (m_CommandList) { m_CommandList.Enqueue(new UPExtendedVersionWrite(sysID, name)); }
                     break;
             }
         }
