@@ -38,7 +38,7 @@ namespace MBComm
         /// </summary>
         internal override void ResponseManager(byte[] b)
         {
-            if (b != null)
+            if (b != null && b.Length > 0)
             {
                 if (b[0] == MBCommand.EXE)
                 {
