@@ -150,9 +150,9 @@ namespace JalveLin
                 Result = e.Result;
                 KeyNumber = e.KeyNumber;
                 CustomerCode = e.CustomerCode;
-                // The cast throws if EventZip left DepartmentCode null, which it does for
+                // DepartmentCode stays null when EventZip left it null, which it does for
                 // 0x60-group records.
-                DepartmentCode = (byte)e.DepartmentCode;
+                DepartmentCode = (byte?)e.DepartmentCode;
                 Date = e.Date;
                 // Time takes the full DateTime; EventZip has no separate time field.
                 Time = e.Date;
