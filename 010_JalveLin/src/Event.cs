@@ -297,9 +297,8 @@ namespace JalveLin
 
 				if (data.Length >= 42)
 				{
-					// Byte 34 replaces the header event type, so the signed/unsigned choice below
-					// uses this value rather than byte 1.
-					EventType = data[34];
+					// Byte 34 holds the vend and discount type; the signed/unsigned choice below
+					// uses the header event type from byte 1.
 					VendType = data[34];
 					DiscountType = data[34];
 

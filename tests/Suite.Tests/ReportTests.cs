@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using CommonSettings;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
 using JalveLin;
 using MBComm;
 using NewMaxiBox;
@@ -47,7 +48,7 @@ namespace Suite.Tests
                     Sale(3, 102, 12, 900, 70, new DateTime(2025, 3, 11, 18, 15, 0)),
                     Sale(4, 101, 12, 390, 40, new DateTime(2025, 4, 1, 10, 0, 0))));
                 audits.Enqueue(Audit(13, "M00002", new DateTime(2025, 4, 2, 10, 0, 0),
-                    Sale(1, 201, 13, 300, 30, new DateTime(2025, 3, 10, 9, 0, 0))));
+                    Sale(1, 201, 13, 300, 30, new DateTime(2025, 3, 10, 9, 0, 0), 42)));
                 mb.MaxiBoxInsertInDB(audits);
             }));
             return db;
@@ -66,11 +67,12 @@ namespace Suite.Tests
         }
 
         /// <summary>
-        /// A NorraRio key sale record (V_K0): header, start/final/value, mult 1, price line 3.
+        /// A NorraRio key sale record (V_K0): header, start/final/value, mult 1, price line 3;
+        /// 42 bytes long, it carries a discount block of zeros.
         /// </summary>
-        static byte[] Sale(ushort id, int key, ushort customer, int start, int value, DateTime when)
+        static byte[] Sale(ushort id, int key, ushort customer, int start, int value, DateTime when, int length = 34)
         {
-            byte[] t = new byte[34];
+            byte[] t = new byte[length];
             t[1] = (byte)EventCodes.V_K0;
             BitConverter.GetBytes(id).CopyTo(t, 3);
             t[5] = (byte)(when.Year - 2000); t[6] = (byte)when.Month; t[7] = (byte)when.Day;
@@ -155,6 +157,17 @@ namespace Suite.Tests
                 }
                 Assert.Equal(new[] { "Bar Roma/101=1.50", "Bar Roma/102=0.70", "Bar Sole/201=0.30" },
                     new List<string>(Format(totals)).ToArray());
+            }
+        }
+
+        [Fact]
+        public void KeySalesAreStoredUnderTheirOwnEventType()
+        {
+            using (FbConnection cn = DatabaseTests.Open((string)made))
+            {
+                FbCommand others = new FbCommand("select count(*) from \"event\" where \"type\" <> @type", cn);
+                others.Parameters.AddWithValue("@type", (int)EventCodes.V_K0);
+                Assert.Equal(0L, Convert.ToInt64(others.ExecuteScalar()));
             }
         }
 
