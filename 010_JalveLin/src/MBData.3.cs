@@ -774,9 +774,9 @@ namespace JalveLin
                                     if (key_number.HasValue && isBreasyPaymentMedia((uint)key_number.Value))
                                         departmentName = "";
 
-                                    // Column 17 is read with GetString without a null check.
+                                    // Column 17 gives empty text when it is null.
                                     mbdtMB.Addprint_global_data_viewRow(customerName, gdReader.GetString(2), gdReader.GetString(3), type, eventDescString, data_ora, departmentName, department, start_val, final_val, value1,
-                                        mult_reset, selCode, result, sartValConvertedString, finalValConvertedString, valueConvertedString, percentageScontoValue, perc, 0, "nome sconto", system_id, gdReader.GetString(17), mult, metodoDiPagamento, nomeCliente);
+                                        mult_reset, selCode, result, sartValConvertedString, finalValConvertedString, valueConvertedString, percentageScontoValue, perc, 0, "nome sconto", system_id, gdReader.IsDBNull(17) ? string.Empty : gdReader.GetString(17), mult, metodoDiPagamento, nomeCliente);
 
 
                                 } //Fine lavorazione record buono
