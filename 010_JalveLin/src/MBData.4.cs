@@ -287,8 +287,8 @@ namespace JalveLin
                                     if (iDepartmentCode.HasValue && iCustomerCode.HasValue && iKeyNumber.HasValue)
                                         GetLNameFName(iKeyNumber.Value, iCustomerCode.Value, iDepartmentCode.Value, ref loadedByTechOperator);
 
-                                    // Columns 2, 3 and 17 are read with GetString and no null
-                                    // check, so a null in any of them throws, and the catch below
+                                    // Columns 2 and 3 are read with GetString and no null
+                                    // check, so a null in either of them throws, and the catch below
                                     // ends the whole slice.
                                     DsMaxiBox.print_global_data_view.Addprint_global_data_viewRow(
                                         fbdr.IsDBNull(1) ? string.Empty : GetCustomerName(fbdr.GetInt32(1).ToString("00000")),
@@ -313,7 +313,7 @@ namespace JalveLin
                                         0,
                                         "nome sconto",
                                         intEvFamiglia,
-                                        fbdr.GetString(17),
+                                        fbdr.IsDBNull(17) ? string.Empty : fbdr.GetString(17),
                                         strDepartmentID,
                                         loadedByTechOperator,
                                         strCustomerName);
