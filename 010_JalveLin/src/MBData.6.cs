@@ -413,6 +413,7 @@ namespace JalveLin
                             while ((fileRow = sr.ReadLine()) != null) // until empty row
                             {
                                 row++;
+                                if (fileRow.StartsWith(";")) fileRow = " " + fileRow;
                                 for (; fileRow.IndexOf(";;") > 0; fileRow = fileRow.Replace(";;", "; ;"));
                                 for (; fileRow.IndexOf("'") > 0; fileRow = fileRow.Replace("'", " ")) ;
                                 MatchCollection matches = Regex.Matches(fileRow, CSVpattern, RegexOptions.IgnoreCase);
