@@ -414,7 +414,7 @@ namespace JalveLin
         // holds version 3.
         fb.CommandText = "select count(*) CNT from rdb$relations where rdb$relation_name = 'DB_VER'";
         fb.CommandType = CommandType.Text;
-        int res = (int)fb.ExecuteScalar();
+        int res = Convert.ToInt32(fb.ExecuteScalar());
         if (res == 0)
         {
           //update the database
