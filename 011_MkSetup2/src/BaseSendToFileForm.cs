@@ -82,7 +82,7 @@ namespace MkSetup2
                 {
                     ReaderCode = mySettings.ReaderCode.ToCharArray();
                 }
-                if (mySettings.CustomerCode.Length == 5)
+                if (mySettings.CustomerCode.Length == 5 && Ranges.CheckCustomerCode(mySettings.CustomerCode))
                 {
                     CustomerCode = Convert.ToUInt16(mySettings.CustomerCode);
                 }
@@ -183,23 +183,23 @@ namespace MkSetup2
                 // Assegno il flusso dei dati
                 ushort tempVar = 0;
                 int z = 1;
-                for (; tempS[z] != 'T' && z < tempS.Length; z++)
+                for (; z < tempS.Length && tempS[z] != 'T'; z++)
                     tempVar = (ushort)(tempVar * 10 + (tempS[z] - 48));
                 // Each record starts with 'P' and the parameter number, big-endian. "P12" gives
                 // 'P', 0x00, 0x0C. An entry with no 'T' ends its record here.
                 ByteQueue.Enqueue((byte)'P');
                 ByteQueue.Enqueue((byte)((tempVar & 0xFF00) >> 8));
                 ByteQueue.Enqueue((byte)(tempVar & 0x00FF));
-                if(tempS[z]!='T') continue;
+                if(z >= tempS.Length || tempS[z]!='T') continue;
 
                 z++;
                 tempVar = 0;
-                for (; tempS[z] != 'V' && z < tempS.Length; z++)
+                for (; z < tempS.Length && tempS[z] != 'V'; z++)
                 {
                     // The character just before 'V' is kept as a char code flag and is not added
                     // to tempVar. Its value carries over to later parameters until another one
                     // overwrites it.
-                    if (tempS[z + 1] == 'V') tempVarLen = (ushort)(tempS[z]); // Predispongo la dimensione della seguenza per gli eventuali byte aggiuntivi (massimo 16)
+                    if (z + 1 < tempS.Length && tempS[z + 1] == 'V') tempVarLen = (ushort)(tempS[z]); // Predispongo la dimensione della seguenza per gli eventuali byte aggiuntivi (massimo 16)
                     else                     tempVar = (ushort)(tempVar * 10 + (tempS[z] - 48));
                 }
                 ByteQueue.Enqueue((byte)'T');
@@ -207,7 +207,7 @@ namespace MkSetup2
                 // "T41V" gives tempVar 4 and flag '1', so (4 << 4) | 1 = 0x41.
                 ByteQueue.Enqueue((byte)(((tempVar & 0x0F) << 4) | (tempVarLen - 48))); 
                 // Imposto il valore
-                if (tempS[z] != 'V') continue;
+                if (z >= tempS.Length || tempS[z] != 'V') continue;
 
                 ByteQueue.Enqueue((byte)'V');
                 z++;
@@ -216,7 +216,7 @@ namespace MkSetup2
                 if (tempVarLen == 50) // Questo flag indica la presenza di un tipo che ha il numero di byte pari ad una sequenza variabile (0..16)
                 {
                     if(tempVar == 0) tempVar = 16;
-                    for (int y = 0; y < tempVar && (z+y)<(tempS.Length+2); y++)
+                    for (int y = 0; y < tempVar && (z+y)<tempS.Length; y++)
                         ByteQueue.Enqueue((byte)(tempS[z + y]));
                 }
                 else
