@@ -99,7 +99,7 @@ namespace PCom
                 Error();
                 return;
             }
-            else if ((BitConverter.ToUInt16(dataReceived, POSITION_DATA_LENGTH) + SIZE_CONTROL_BYTE) != dataReceived.Length)
+            else if (dataReceived.Length < POSITION_DATA_LENGTH + sizeof(ushort) || (BitConverter.ToUInt16(dataReceived, POSITION_DATA_LENGTH) + SIZE_CONTROL_BYTE) != dataReceived.Length)
             {
                 Error();
                 return;
