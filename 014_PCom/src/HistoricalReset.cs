@@ -14,9 +14,9 @@ namespace PCom
         const int DATA_LENGTH = 2;
         PurseValue m_purse;
         /// <summary>
-        /// This field is static, so PursePlus is shared by every HistoricalReset instance.
+        /// This field is per instance, so each HistoricalReset holds its own PursePlus.
         /// </summary>
-        static byte m_pursePlus;
+        byte m_pursePlus;
         #endregion Private members
 
         #region Public member
