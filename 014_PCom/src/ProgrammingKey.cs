@@ -11,7 +11,7 @@ namespace PCom
     {
         private uint m_keynumber;
         private PurseValue m_purse;
-        private static byte m_pursePlus;
+        private byte m_pursePlus;
 
         /// <summary>
         /// Unique Key Number For block cloning
@@ -82,8 +82,8 @@ namespace PCom
             m_functionCode = (FunctionCodeValue) data[i++]; i++;            
             m_purse = PurseValue.pNoPurse;
             m_keynumber = BitConverter.ToUInt32(data, i);            
-            PursePlus = (byte)data[6];
-            Purse = (PurseValue)data[6];
+            PursePlus = (byte)data[StartIndex + 6];
+            Purse = (PurseValue)data[StartIndex + 6];
 
 	    }
         /// <summary>
