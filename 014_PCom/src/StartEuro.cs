@@ -85,9 +85,11 @@ namespace PCom
             foreach (byte b in data)
                 queue.Enqueue(b);
             ASCIIEncoding enc = new ASCIIEncoding();
-            // The rate is written at its actual length, so a string that is not 7 characters
-            // shifts or shortens the frame compared with what FillWithArray reads.
-            data = enc.GetBytes(m_conversionRate);
+            // The rate is always written as 7 bytes, cut short or zero-filled, so the frame
+            // matches what FillWithArray reads.
+            data = new byte[SIZE_CONVERSION_RATE];
+            if (m_conversionRate != null)
+                enc.GetBytes(m_conversionRate, 0, Math.Min(m_conversionRate.Length, SIZE_CONVERSION_RATE), data, 0);
             foreach (byte b in data)
                 queue.Enqueue(b);
             return queue.ToArray();
