@@ -52,12 +52,12 @@ namespace Statistics
             mySettings = Statistics.Properties.Settings.Default;
             this.mySelector = FieldSelector.GetSelector(); 
 
-            // dbExcel, the tree and composer are created only when the schema check passes.
+            // dbExcel and the tree are created only when the schema check passes.
+            composer = new FilterComposer();
             if (mySchemaIni.Check())
             {
                 dbExcel = new Excel32(CommonSettings.SuiteSettings.StatisticsDataDir, false, false);
                 this.FillTreeView(tv);
-                composer = new FilterComposer();
             }
 
             this.dateTimePicker1.Value = this.dateTimePicker2.Value = this.dateTimePicker3.Value = DateTime.Now;
@@ -171,7 +171,7 @@ namespace Statistics
             if (myNode.Parent == null)
             {
                 int n = myNode.myCode;
-                customer = myNode.myCodeName;
+                customer = myNode.myCode.ToString("D5");
                 int cc = myNode.myCode;
                 // D5 pads to at least five digits. 42 becomes "00042", while 999999 stays six
                 // digits.
