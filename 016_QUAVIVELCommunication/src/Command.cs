@@ -116,11 +116,12 @@ namespace QUAVIVEL.Communication {
 		#endregion Konstruktoren
 
 		public override void ResponseManager(byte[] data) {
-			// Both checks run. A 149,0 answer fires OnTimeOut and then, because 149 is not Dc1,
-			// also counts as an error.
+			// A 149,0 answer fires OnTimeOut and completes the command without counting as an
+			// error.
 			if(data.Length==2 &&(data[0]==149)&&(data[1]==0)) {
 				CommandComplete =true;
 				CommandManager.OnTimeOut();
+				return;
 			}
 			// Any first byte other than Dc1 counts toward the three-strike error.
 			if(data[0]==ControlChar.XON) {
@@ -712,7 +713,12 @@ namespace QUAVIVEL.Communication {
 					String[] ret = f.Split(' ');
 	
 					sr.Close();
-					// A line without a space gives a single field, and ret[1] then throws.
+					// A line without a space gives a single field and counts as an error.
+					if(ret.Length < 2) {
+						Error();
+						CommandComplete=false;
+						return;
+					}
 					CommandManager.OnMemAvailable(new MemAvailableEventArgs(ret[0], ret[1]));
 					CommandComplete = true;
 				}
