@@ -211,6 +211,7 @@ namespace QUAVIVEL.Communication
                     this.ResetCom();
                     m_commandQueue.Clear();
                     this.ReadDateTime();
+                    RXTimer.Start();
                 }
                 free = true;
                 //imposto il timeout in base al tipo di comando inviato
@@ -247,40 +248,55 @@ namespace QUAVIVEL.Communication
         /// </summary>
         public void ReadVersion()
         {
-            //twicw to have return
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new Ver());
+            lock (lockObject)
+            {
+                //twicw to have return
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new Ver());
+            }
         }
         /// <summary>
         /// Pone inc coda di spedizione il comando per leggere il codice funzione
         /// </summary>
         public void ReadFunctionCode()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new ReadFunction());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new ReadFunction());
+            }
         }
         /// <summary>
         /// Pone in coda di spedizione il comando per leggere la data e l'ora
         /// </summary>
         public void ReadDateTime()
         {
-            m_readingFLASH = false;
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new ReadDateTime());
+            lock (lockObject)
+            {
+                m_readingFLASH = false;
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new ReadDateTime());
+            }
         }
 
         public void WriteDateTime()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new WriteDateTime());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new WriteDateTime());
+            }
         }
         /// <summary>
         /// Pone in coda di spedizione il comando per leggere il codice e il nome dell'operatore
         /// </summary>
         public void ReadOperatorNameCode()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new ReadOperator());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new ReadOperator());
+            }
         }
 
         /// <summary>
@@ -292,8 +308,11 @@ namespace QUAVIVEL.Communication
         {
             // Any pending commands are dropped, so the operator write goes out next and is not
             // delayed by earlier requests.
-            m_commandQueue.Clear();
-            m_commandQueue.Enqueue(new WriteOperator(code,name));
+            lock (lockObject)
+            {
+                m_commandQueue.Clear();
+                m_commandQueue.Enqueue(new WriteOperator(code,name));
+            }
         }
 
         /// <summary>
@@ -302,18 +321,24 @@ namespace QUAVIVEL.Communication
         /// <param name="value">il codice funzione il tipo viene specificato all'interno dell'enum</param>
         public void WriteFunctionCode(MKFunctionCode value)
         {
-            //toglendo la clear si può accodare un data time alla write function
-            m_commandQueue.Clear();
-            m_commandQueue.Enqueue(new WriteFunction(value));
-            ReadFunctionCode();
+            lock (lockObject)
+            {
+                //toglendo la clear si può accodare un data time alla write function
+                m_commandQueue.Clear();
+                m_commandQueue.Enqueue(new WriteFunction(value));
+                ReadFunctionCode();
+            }
         }
         /// <summary>
         /// accoda il comando di reset del MaxiKey
         /// </summary>
         public void ResetDataBox()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new ResetDataBox());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new ResetDataBox());
+            }
         }
         /// <summary>
         /// Accoda il comando di cambiamento della baudrate tra PC e MaxiKey.
@@ -322,22 +347,31 @@ namespace QUAVIVEL.Communication
         /// <param name="baud">9600 o 115200</param>
         public void Speed(int baud)
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new Speed(baud));
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new Speed(baud));
+            }
         }
         /// <summary>
         /// Cancella tutti i comandi sulla command queue.
         /// </summary>
         public void ClearCommandQueue()
         {
-            m_commandQueue.Clear();
+            lock (lockObject)
+            {
+                m_commandQueue.Clear();
+            }
         }
         /// <summary>
         /// Accoda il comando per ottenere la memoria disponibile sul MaxiKey
         /// </summary>
         public void Mem()
         {
-            m_commandQueue.Enqueue(new Mem());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Mem());
+            }
         }
 
         /// <summary>
@@ -346,17 +380,20 @@ namespace QUAVIVEL.Communication
         /// </summary>
         public void ReadAudit(string boxFileName, string aedFileName)
         {
-            if (MaxiKey && Version > 220)
+            lock (lockObject)
             {
+                if (MaxiKey && Version > 220)
+                {
+                    m_commandQueue.Enqueue(new Status());
+                    m_commandQueue.Enqueue(new Speed(115200));
+                }
                 m_commandQueue.Enqueue(new Status());
-                m_commandQueue.Enqueue(new Speed(115200));
-            }
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new DownloadManager(boxFileName,aedFileName));
-            if (MaxiKey && Version > 220)//riporto la velocità sul valore di default in caso di modello premium e versione >200
-            {
-                m_commandQueue.Enqueue(new Status());
-                m_commandQueue.Enqueue(new Speed(9600));
+                m_commandQueue.Enqueue(new DownloadManager(boxFileName,aedFileName));
+                if (MaxiKey && Version > 220)//riporto la velocità sul valore di default in caso di modello premium e versione >200
+                {
+                    m_commandQueue.Enqueue(new Status());
+                    m_commandQueue.Enqueue(new Speed(9600));
+                }
             }
         }
         /// <summary>
@@ -365,23 +402,35 @@ namespace QUAVIVEL.Communication
         /// <param name="i">codice operatore da caricare</param>
         public void WriteOperatorCode(uint i)
         {
-            m_commandQueue.Enqueue(new WriteOperatorCode(i));
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new WriteOperatorCode(i));
+            }
         }
         
         public void WriteSecurityPassCode(String SecurityCode, String PassCode)
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new WriteSecurityPassCode(SecurityCode,PassCode));
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new WriteSecurityPassCode(SecurityCode,PassCode));
+            }
         }
 
         public void ReadSecurityCodePassCode()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new ReadSecurityPassCode());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new ReadSecurityPassCode());
+            }
         }
         public void DelAll(bool raiseEventOnCommandCompleted)
         {
-            m_commandQueue.Enqueue(new DelAll(raiseEventOnCommandCompleted));
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new DelAll(raiseEventOnCommandCompleted));
+            }
         }
         /// <summary>
         /// Invia una sequenza di operatori e parametri e comandi al MaxiKey.
@@ -403,17 +452,23 @@ namespace QUAVIVEL.Communication
         /// </param>
         public void SendParameterFile(String codes, Queue<String> parData)
         {
-            // parData is copied to an array, so changes to the queue after this call do not affect
-            // the command.
-            m_commandQueue.Enqueue(new SendParameters(codes,parData.ToArray()));
+            lock (lockObject)
+            {
+                // parData is copied to an array, so changes to the queue after this call do not affect
+                // the command.
+                m_commandQueue.Enqueue(new SendParameters(codes,parData.ToArray()));
+            }
         }
         /// <summary>
         /// Accoda il comando per leggere la lista degli eva.
         /// </summary>
         public void ReadEVAList()
         {
-            m_commandQueue.Enqueue(new Status());
-            m_commandQueue.Enqueue(new EVA_List());
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Status());
+                m_commandQueue.Enqueue(new EVA_List());
+            }
         }
         /// <summary>
         /// Accoda il comando per leggere l'eva selezionato.
@@ -421,7 +476,10 @@ namespace QUAVIVEL.Communication
         /// <param name="stat"> Rappresenta il numero dell'eva. [0 - ( GET_EVAMAX()-1 )] </param>
         public void ReadEvaStat(Int32 stat, String fileName)
         {
-            m_commandQueue.Enqueue(new Eva_Stat(stat,fileName));
+            lock (lockObject)
+            {
+                m_commandQueue.Enqueue(new Eva_Stat(stat,fileName));
+            }
         }
 
         private bool LowBatterySingleNotification = false;
@@ -439,15 +497,18 @@ namespace QUAVIVEL.Communication
                 sw.WriteLine("DATAFLASH Dumping");
                 sw.WriteLine("file: " + Path.GetFileName(fileName));
             }
-            // Set before any page is sent; it forces the 50 ms interval in ResponseManager. It is
-            // reset only by ReadDateTime.
-            this.m_readingFLASH = true;
-            for (Int32 i = 0; i < dataFlashPageNumber; i++)
+            lock (lockObject)
             {
+                // Set before any page is sent; it forces the 50 ms interval in ResponseManager. It is
+                // reset only by ReadDateTime.
+                this.m_readingFLASH = true;
+                for (Int32 i = 0; i < dataFlashPageNumber; i++)
+                {
+                    this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
+                    this.m_commandQueue.Enqueue(new ReadFLASH(i, fileName));
+                }
                 this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
-                this.m_commandQueue.Enqueue(new ReadFLASH(i, fileName));
             }
-            this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
         }
         public void ReadTrasponder(String fileName)
         {
@@ -456,21 +517,24 @@ namespace QUAVIVEL.Communication
                 sw.WriteLine("TRASPONDER Dumping");
                 sw.WriteLine("file: " + Path.GetFileName(fileName));
             }
+            lock (lockObject)
+            {
 
-            // Speed(115200) is queued before the transponder read, and Speed(9600) after the
-            // trailing Status, so the read runs at the higher rate. The flag is set here rather
-            // than at the first Status.
-            this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
+                // Speed(115200) is queued before the transponder read, and Speed(9600) after the
+                // trailing Status, so the read runs at the higher rate. The flag is set here rather
+                // than at the first Status.
+                this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
 
-            this.m_commandQueue.Enqueue(new Speed(115200));
+                this.m_commandQueue.Enqueue(new Speed(115200));
 
-            this.m_readingFLASH = true;
-            this.m_commandQueue.Enqueue(new Status());
-            this.m_commandQueue.Enqueue(new ReadTrasponder(0, fileName));
+                this.m_readingFLASH = true;
+                this.m_commandQueue.Enqueue(new Status());
+                this.m_commandQueue.Enqueue(new ReadTrasponder(0, fileName));
 
-            this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
+                this.m_commandQueue.Enqueue(new Status() { Timeout = 50 });
 
-            this.m_commandQueue.Enqueue(new Speed(9600));
+                this.m_commandQueue.Enqueue(new Speed(9600));
+            }
         }
         #region metodi per la gestione del thread parallelo
 
@@ -652,7 +716,12 @@ namespace QUAVIVEL.Communication
                 }
                 free = true;
                 // currentCommand is set only by TxCommand, so bytes that arrive before the first
-                // send meet a null reference here.
+                // send are discarded here.
+                if (currentCommand == null)
+                {
+                    rxQueue.Clear();
+                    return;
+                }
                 if (currentCommand.isReadyForProcessing(rxQueue))
                 {
                     LogToFile.Out("QUAVIVEL.Communication.CommandManager data received ready for processing");
