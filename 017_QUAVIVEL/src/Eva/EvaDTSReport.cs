@@ -258,10 +258,10 @@ namespace QUAVIVEL.Eva
                     // PA1.
                     if (Int32.TryParse(data[1], out this._currentPASelection))
                     {
-                        // Only selections 1..100 are accepted; anything else resets the current
+                        // Only selections 1..TABLE_LA1_LENGTH are accepted; anything else resets the current
                         // selection to 0, so later PA2/PA4 lines write into row 0 instead of a
                         // real product.
-                        if (this._currentPASelection > 0 && this._currentPASelection <= 100)
+                        if (this._currentPASelection > 0 && this._currentPASelection <= TABLE_LA1_LENGTH)
                         {
                             this._PACounter = 0;
                             // Up to five fields after the selection number go into columns 0..4
@@ -316,11 +316,11 @@ namespace QUAVIVEL.Eva
                     int productIndex = Convert.ToInt32(data[2]);
                     int[] items = new int[3];
                     int dataLenght;
-                    // When the record has more than six fields, the loop stops at index 4, so only
-                    // items 0 and 1 are filled and the third stays 0; with six or fewer fields, up
+                    // When the record has more than six fields, only indexes 3 to 5 are read and
+                    // the rest are ignored; with six or fewer fields, up
                     // to three values from indexes 3 to 5 are read.
                     if (data.Length > EvaDTSReport.LaLenght)
-                        dataLenght = EvaDTSReport.LaLenght - 1;
+                        dataLenght = EvaDTSReport.LaLenght;
                     else
                         dataLenght = data.Length;
 
