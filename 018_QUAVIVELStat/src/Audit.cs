@@ -195,7 +195,7 @@ namespace QUAVIVEL.Stat
                 || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.EVADTS5C
                 || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.DDCMP60
                 || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.DDCMP60Plus
-                || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.DEX60Plus
+                || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.DEX60
                 || m_progStatus.AuditType == ProgrammingStatus.AuditModeType.DEX60Plus)
             {
                 for (i = 0; i < 10; i++)
