@@ -400,11 +400,11 @@ namespace QUAVIVEL.Stat
             if (i >= 1551 && i <= 1590)
                 return GetIntFromEva(myReport.LA1_Vends(6, i + 11 + 50 - 1551), myReport.LA1_HistoricalVends(6, i + 11 + 50 - 1551), m_storici);
             if (i >= 1591 && i <= 1630)
-                return GetIntFromEva(myReport.LA1_Vends(6, i + 101 + 11 + 50 - 1591), myReport.LA1_HistoricalVends(6, i + 101 + 11 + 50 - 1591), m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(6, i + 100 + 11 + 50 - 1591), myReport.LA1_HistoricalVends(6, i + 100 + 11 + 50 - 1591), m_storici);
             if (i >= 1631 && i <= 1670)
-                return GetIntFromEva(myReport.LA1_Vends(5, i + 101 + 11 + 50 - 1631), myReport.LA1_HistoricalVends(5, i + 101 + 11 + 50 - 1631), m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(5, i + 100 + 11 + 50 - 1631), myReport.LA1_HistoricalVends(5, i + 100 + 11 + 50 - 1631), m_storici);
             if (i >= 1671 && i <= 1710)
-                return GetIntFromEva(myReport.LA1_Vends(6, i + 201 + 11 + 50 - 1671), myReport.LA1_HistoricalVends(6, i + 201 + 11 + 50 - 1671), m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(6, i + 200 + 11 + 50 - 1671), myReport.LA1_HistoricalVends(6, i + 200 + 11 + 50 - 1671), m_storici);
             // Counters 1711 to 1790 hold the names of selections 61 to 100, odd counter first
             // half, even counter second half. For example, 1711 and 1712 both read selection 61.
             if (i >= 1711 && i <= 1790)
