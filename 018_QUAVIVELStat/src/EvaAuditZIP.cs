@@ -205,8 +205,8 @@ namespace QUAVIVEL.Stat
             {
                 // ID1 field 1 is padded to 12 so that Get6CharString sees at least 12 characters.
                 // That helper only pads to 6, then encodes the first 8 bytes as two ints.
-                string bex = myReport.ID1[1];
-                // This null check is missing here, so a null ID1 field 1 throws on Length.
+                string bex = myReport.ID1[1] ?? string.Empty;
+                // A null ID1 field 1 is treated as empty text.
                 if (bex.Length < 12)
                 {
                     bex = bex.PadRight(12, ' ');
@@ -429,11 +429,11 @@ namespace QUAVIVEL.Stat
             else if (i >= 1551 && i <= 1590)
                 return GetIntFromEva(myReport.LA1_Vends(6, i + 61 - 1551), myReport.LA1_HistoricalVends(6, i + 61 - 1551),m_storici);
             else if (i >= 1591 && i <= 1630)
-                return GetIntFromEva(myReport.LA1_Vends(6, i + 101 + 61 - 1591), myReport.LA1_HistoricalVends(6, i + 101 + 61 - 1591), m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(6, i + 101 + 60 - 1591), myReport.LA1_HistoricalVends(6, i + 101 + 60 - 1591), m_storici);
             else if (i >= 1631 && i <= 1670)
-                return GetIntFromEva(myReport.LA1_Vends(5, i + 101 + 61 - 1631), myReport.LA1_HistoricalVends(5, i + 101 + 61 - 1631),m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(5, i + 101 + 60 - 1631), myReport.LA1_HistoricalVends(5, i + 101 + 60 - 1631),m_storici);
             else if (i >= 1671 && i <= 1710)
-                return GetIntFromEva(myReport.LA1_Vends(6, i + 201 + 61 - 1671), myReport.LA1_HistoricalVends(6, i + 201 + 61 - 1671), m_storici);
+                return GetIntFromEva(myReport.LA1_Vends(6, i + 201 + 60 - 1671), myReport.LA1_HistoricalVends(6, i + 201 + 60 - 1671), m_storici);
 
             // selection names
             else if (i >= 1711 && i <= 1790)
