@@ -94,14 +94,18 @@ namespace QUAVIVEL.Stat
                         else
                         {
                             int intValue = 0;
-                            // Values that are not strings, or do not parse as integers, write no
-                            // cell. This shifts the later columns in the same way.
+                            // Values that are not strings, or do not parse as integers, write a
+                            // placeholder cell so the later columns stay in place.
                             if (int.TryParse(row[field] as string, out intValue))
                             {
                                 // The stored integer is scaled to a currency amount by the suite
                                 // settings before it is written.
                                 double value = CommonSettings.SuiteSettings.IntToDouble(intValue);
                                 InserData(value);
+                            }
+                            else
+                            {
+                                InsertData("---", STRINGA, "String");
                             }
                         }
                     }
