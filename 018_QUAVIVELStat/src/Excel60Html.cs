@@ -524,8 +524,8 @@ namespace QUAVIVEL.Stat
             {
                 foreach (Audit audits in myAudit)
                 {
-                    // The 61..100 blocks are 40 readings apart, and free sales continue at 1854.
-                    myInts.Enqueue(audits.S(1151 + ii) + audits.S(1191 + ii) + audits.S(1231 + ii) + audits.S(1271 + ii) + audits.S(1311 + ii) + audits.S(1854 + ii));
+                    // The 61..100 blocks are 40 readings apart, and free sales continue at 1851.
+                    myInts.Enqueue(audits.S(1151 + ii) + audits.S(1191 + ii) + audits.S(1231 + ii) + audits.S(1271 + ii) + audits.S(1311 + ii) + audits.S(1851 + ii));
                 }
                 this.InsertRow(Language.Stringhe.Selezione + " " + (ii + 61).ToString(), myInts.ToArray(), FISSO, "Number");
                 myInts.Clear();
@@ -550,15 +550,15 @@ namespace QUAVIVEL.Stat
             {
                 foreach (Audit audits in myAudit)
                 {
-                    // Extended audits sum the four key levels and free sales. Other audits take 35
-                    // + ii, which is the same reading block as SetKeySales0's header row.
+                    // Extended audits sum the four key levels and free sales. Other audits take 36
+                    // + ii, the readings that follow SetKeySales0's header reading 35.
                     if (audits.ProgrammingStatus.AuditType == ProgrammingStatus.AuditModeType.Extended)
                     {
                         myInts.Enqueue(audits.S(230 + ii) + audits.S(290 + ii) + audits.S(350 + ii) + audits.S(410 + ii) + audits.S(1791 + ii));
                     }
                     else
                     {
-                        myInts.Enqueue(audits.S(35 + ii));
+                        myInts.Enqueue(audits.S(36 + ii));
                     }
                 }
                 this.InsertRow(Language.Stringhe.Selezione + " " + (ii + 1).ToString(), myInts.ToArray(), FISSO, "Number");
@@ -569,7 +569,7 @@ namespace QUAVIVEL.Stat
             {
                 foreach (Audit audits in myAudit)
                 {
-                    myInts.Enqueue(audits.S(180 + ii) + audits.S(240 + ii) + audits.S(300 + ii) + audits.S(360 + ii) + audits.S(420 + ii) + audits.S(1801 + ii));
+                    myInts.Enqueue(audits.S(240 + ii) + audits.S(300 + ii) + audits.S(360 + ii) + audits.S(420 + ii) + audits.S(1801 + ii));
                 }
                 this.InsertRow(Language.Stringhe.Selezione + " " + (ii + 11).ToString(), myInts.ToArray(), FISSO, "Number");
                 myInts.Clear();
@@ -578,7 +578,7 @@ namespace QUAVIVEL.Stat
             {
                 foreach (Audit audits in myAudit)
                 {
-                    myInts.Enqueue(audits.S(1151 + ii) + audits.S(1191 + ii) + audits.S(1231 + ii) + audits.S(1271 + ii) + audits.S(1311 + ii) + audits.S(1854 + ii));
+                    myInts.Enqueue(audits.S(1191 + ii) + audits.S(1231 + ii) + audits.S(1271 + ii) + audits.S(1311 + ii) + audits.S(1851 + ii));
                 }
                 this.InsertRow(Language.Stringhe.Selezione + " " + (ii + 61).ToString(), myInts.ToArray(), FISSO, "Number");
                 myInts.Clear();
@@ -883,17 +883,16 @@ namespace QUAVIVEL.Stat
         {
             int i = 11;
             Queue<String> myStrings = new Queue<string>();
-            // Every column takes the operator number and name from the first audit. When there are
-            // no audits, the loop body never runs, so myAudit[0] is not read.
+            // Each column takes the operator number and name from its own audit.
             for (int ii = 0; ii < myAudit.Length; ii++)
             {
-                myStrings.Enqueue(myAudit[0].FileData.OperatorNumber);
+                myStrings.Enqueue(myAudit[ii].FileData.OperatorNumber);
             }
             this.InsertRowAndHeader(Language.Stringhe.DatiGenerali, i, Language.Stringhe.Terminale, myStrings.ToArray(), STRINGA, "String");
             myStrings.Clear();
             for (int ii = 0; ii < myAudit.Length; ii++)
             {
-                myStrings.Enqueue(myAudit[0].FileData.OperatorName);
+                myStrings.Enqueue(myAudit[ii].FileData.OperatorName);
             }
             this.InsertRow(Language.Stringhe.Operatore, myStrings.ToArray(), STRINGA, "String");
             myStrings.Clear();
