@@ -687,7 +687,7 @@ namespace QUAVIVEL.Stat
             for (int g = 0; g < myAudit.Length; g++)
             {
 
-                totalSales.Enqueue(myAudit[0].FileData.OperatorNumber);
+                totalSales.Enqueue(myAudit[g].FileData.OperatorNumber);
             }
 
             tab.AppendChild(InsertRowAndHeader(Stringhe.DatiGenerali, 9, Stringhe.Terminale, totalSales.ToArray(), STRINGA, "String"));
@@ -696,7 +696,7 @@ namespace QUAVIVEL.Stat
             for (int g = 0; g < myAudit.Length; g++)
             {
 
-                totalSales.Enqueue(myAudit[0].FileData.OperatorName);
+                totalSales.Enqueue(myAudit[g].FileData.OperatorName);
             }
             tab.AppendChild(InsertRow(Stringhe.Operatore, totalSales.ToArray(), STRINGA, "String"));
 
