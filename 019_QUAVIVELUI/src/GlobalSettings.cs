@@ -133,6 +133,7 @@ namespace QUAVIVEL.UI
                 SuiteSettings.CyvaRaAuditDir = txtCyvaRaAuditPath.Text;
                 SuiteSettings.CyvaRaMaxiboxDir = txtCyvaRaMaxiboxPath.Text;
                 SuiteSettings.CyvaRaSetupDir = txtCyvaRaSetupPath.Text;
+                SuiteSettings.CyvaRaFirmwareDir = txtCyvaRaFirmwarePath.Text;
                 SuiteSettings.Save();
 
 				// Only these three settings trigger the restart prompt.

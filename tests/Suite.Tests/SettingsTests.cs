@@ -41,5 +41,19 @@ namespace Suite.Tests
                 File.Delete(current);
             }
         }
+
+        [Fact]
+        public void OkKeepsTheChosenFirmwareFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "firmware");
+            using (GlobalSettings settings = new GlobalSettings())
+            {
+                settings.Show();
+                Ui.Field<System.Windows.Forms.TextBox>(settings, "txtCyvaRaFirmwarePath").Text = dir;
+                Dialogs.Run(() => Ui.Call(settings, "btnOk_Click", null, EventArgs.Empty));
+            }
+            CommonSettings.SuiteSettings.Load();
+            Assert.Equal(dir, CommonSettings.SuiteSettings.CyvaRaFirmwareDir);
+        }
     }
 }
