@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
-"""Stand-in for the audit terminal that 016 QUAVIVEL.Communication drives over a serial port.
+"""Stand-in for the audit terminal that QUAVIVEL.Communication drives over a serial port.
 
-It opens a pseudo-terminal, links its slave to --port and answers as 016 defines the protocol:
+It opens a pseudo-terminal, links its slave to --port and answers as QUAVIVEL.Communication defines the protocol:
 requests 0F (Status) and 04 "C nnn" 0A 0D, data steps 04 payload 0A 0D, parameter frames
 04 len text 0A 0D (Command.cs); replies 11 ... 0D 0A, lone 11/06/15 (DataEventArgs.cs ControlChar);
 one burst per request, since CommandManager.cs takes silence as the end of a reply.
@@ -195,7 +195,7 @@ class Terminal:
 
 
 def main():
-    ap = argparse.ArgumentParser(description='Audit terminal stand-in (016 QUAVIVEL.Communication protocol)')
+    ap = argparse.ArgumentParser(description='Audit terminal stand-in (QUAVIVEL.Communication protocol)')
     ap.add_argument('--port', default='/dev/ttyUSB0', help='symlink to create for the pty slave')
     ap.add_argument('--audit', help='EVA-DTS audit text to serve')
     ap.add_argument('--state', help='file that gets what the terminal holds')

@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
-"""Stand-in for the Maxi Key, the device of 009 MBComm (firmware update and MaxiBox audits).
+"""Stand-in for the Maxi Key, the device of MBComm (firmware update and MaxiBox audits).
 
 Opens a pseudo-terminal (Mono opens it with the preload library of stubs/SerialCable) and answers
-as 009 defines it: rate negotiation 75 Bx / ACK 86 at 9600 baud (MBDatalinkLayer.OpenLink), frames
+as MBComm defines it: rate negotiation 75 Bx / ACK 86 at 9600 baud (MBDatalinkLayer.OpenLink), frames
 82 len16BE payload crc16BE (SetDataPacket, CRCGenerator), opcodes and replies of MBCommand.cs,
 CommSpecificBaseClasses.cs, MBProtocol.cs and the UP* classes.
   --port PATH    symlink made to the pty slave (e.g. /dev/ttyUSB9)

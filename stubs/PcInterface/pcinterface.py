@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
-"""Stand-in for the PC interface, the key reader/programmer that 014 PCom drives over a serial port.
-It opens a pseudo-terminal, links its slave to --port and answers PCom's protocol as 014_PCom defines it:
+"""Stand-in for the PC interface, the key reader/programmer that PCom drives over a serial port.
+It opens a pseudo-terminal, links its slave to --port and answers PCom's protocol as PCom defines it:
 SLIP frames (SlipManager.cs), CRC-16 (CRCGenerator.cs), replies [status][len u16][data][crc u16]
 (ApplicationLayer.cs), opcodes (PCom.cs and the *Command.cs classes), status layout (StatusResponse.cs).
 The key on the reader is the file --key, present while the file exists: lines "type N" (KeyTypeValue),
@@ -208,7 +208,7 @@ def main():
 
 
 if __name__ == '__main__':
-    p = argparse.ArgumentParser(description='PC interface stand-in (014 PCom protocol) on a pseudo-terminal')
+    p = argparse.ArgumentParser(description='PC interface stand-in (PCom protocol) on a pseudo-terminal')
     p.add_argument('--port', default='/dev/ttyUSB0', help='symlink to create for the pty slave')
     p.add_argument('--key', help='key image file: the key is on the reader while this file exists')
     p.add_argument('--hw-version', default='2.0', help='hardware version (>= 2.0 is a new PC interface)')

@@ -1,5 +1,5 @@
 // Stand-in for AxInterop.WIA, the ActiveX wrapper of WIA's DeviceManager that aximp generates: the
-// control and the OnEvent event that 001's AxDeviceManagerEventMulticaster raises.
+// control and the OnEvent event that AxWIA's AxDeviceManagerEventMulticaster raises.
 using System;
 using System.Windows.Forms;
 

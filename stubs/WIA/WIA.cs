@@ -1,5 +1,5 @@
 // Stand-in for the WIA interop assembly (Windows Image Acquisition, COM wiaaut.dll), which this host
-// lacks: only what 001_AxWIA and CameraManager.CameraForm use. No WIA device is ever present here.
+// lacks: only what AxWIA and CameraManager.CameraForm use. No WIA device is ever present here.
 using System.Collections;
 using System.Runtime.InteropServices;
 

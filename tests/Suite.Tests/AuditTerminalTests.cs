@@ -13,7 +13,7 @@ using Xunit;
 namespace Suite.Tests
 {
     /// <summary>
-    /// 016 CommandManager, used as Box32 and BaseKeyForm use it, against the audit terminal stand-in
+    /// QUAVIVEL.Communication's CommandManager, used as Box32 and BaseKeyForm use it, against the audit terminal stand-in
     /// (stubs/AuditTerminal/auditterminal.py) on a pseudo-terminal.
     /// </summary>
     public class AuditTerminalTests : IDisposable

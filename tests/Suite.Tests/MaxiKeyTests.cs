@@ -16,7 +16,7 @@ using Xunit;
 namespace Suite.Tests
 {
     /// <summary>
-    /// Firmware update and audit download through 009 MBComm with the Maxi Key stand-in
+    /// Firmware update and audit download through MBComm with the Maxi Key stand-in
     /// (stubs/MaxiKey/maxikey.py) as the device.
     /// </summary>
     public class MaxiKeyTests
@@ -116,7 +116,7 @@ namespace Suite.Tests
         }
 
         /// <summary>
-        /// A charge with coins (event 0x00) in the NorraRio layout of 010 JalveLin.Charge: length,
+        /// A charge with coins (event 0x00) in the NorraRio layout of JalveLin.Charge: length,
         /// type, result, progressive id, yy MM dd HH mm ss, start, final, value, flag, key number
         /// (big-endian), customer, department.
         /// </summary>

@@ -8,7 +8,7 @@ using QUAVIVEL.Communication;
 namespace MkSetup2
 {
     /// <summary>
-    /// Sends a parameter set to the Maxi Key through the 016 CommandManager ("C 240").
+    /// Sends a parameter set to the Maxi Key through QUAVIVEL.Communication's CommandManager ("C 240").
     /// </summary>
     public abstract partial class BaseKeyForm : Form
     {
