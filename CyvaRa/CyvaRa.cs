@@ -148,8 +148,8 @@ namespace CyvaRa
                         len--;
                     }
 
-                    // 96 is HEADER_LEN + FOLLOWER_LEN, the smallest file with an empty body.
-                    if (len >= 96)
+                    // The smallest file has an empty body.
+                    if (len >= CyvaRa.HEADER_LEN + CyvaRa.FOLLOWER_LEN)
                     {
                         length = len - CyvaRa.HEADER_LEN - CyvaRa.FOLLOWER_LEN;
                     }

@@ -82,7 +82,7 @@ namespace PCom
             m_functionCode = (FunctionCodeValue) data[i++]; i++;            
             m_purse = PurseValue.pNoPurse;
             m_keynumber = BitConverter.ToUInt32(data, i);            
-            PursePlus = (byte)data[StartIndex + 6];
+            PursePlus = data[StartIndex + 6];
             Purse = (PurseValue)data[StartIndex + 6];
 
 	    }
