@@ -309,10 +309,10 @@ namespace MBComm
                             switch (response[2])
                             {
                                 case (byte)MaxikeyVersion.First:
-                                    lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPVersionRead()); }
+                                    MBCommandManager.GetInstance().Enqueue(new UPVersionRead());
                                     break;
                                 case (byte)MaxikeyVersion.Second:
-                                    lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new UPExtendedVersionRead()); }
+                                    MBCommandManager.GetInstance().Enqueue(new UPExtendedVersionRead());
                                     break;
                             }
                         }
@@ -321,7 +321,7 @@ namespace MBComm
                     case 1:
                         if (!update)
                         {
-                            lock (MBCommandManager.GetInstance().m_CommandList) { MBCommandManager.GetInstance().m_CommandList.Enqueue(new MBStatus()); }
+                            MBCommandManager.GetInstance().Enqueue(new MBStatus());
                         }
                         break;
                 }

@@ -270,25 +270,33 @@ namespace MBComm
                 m_mkContent.Clear();
                 if (AuditLenght.Count > 0)
                 {
-                    lock (m_CommandList)
-                    {
-                        m_CommandList.Enqueue(new MBReadHeader(currentAudit));
-                        m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
-                    }
+                    Enqueue(new MBReadHeader(currentAudit), new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
                 }
             }
         }
         #endregion
+        /// <summary>
+        /// Queues the commands in order while holding the queue's lock, since the comm loop
+        /// dequeues on its own thread.
+        /// </summary>
+        internal void Enqueue(params MBCommand[] commands)
+        {
+            lock (m_CommandList)
+            {
+                foreach (MBCommand command in commands)
+                    m_CommandList.Enqueue(command);
+            }
+        }
         #region Reset
         public void Reset()
         {
-            lock (m_CommandList) { m_CommandList.Enqueue(new MBReset()); }
+            Enqueue(new MBReset());
         }
         #endregion
         #region User Programming
         public void UPErase()
         {
-            lock (m_CommandList) { m_CommandList.Enqueue(new UPErase()); }
+            Enqueue(new UPErase());
         }
         /// <summary>
         /// Called when an audit's transactions are all read; it queues the next audit or raises
@@ -300,11 +308,7 @@ namespace MBComm
             if (AuditLenght.Count > 0)
             {
                 currentAudit++;
-                lock (m_CommandList)
-                {
-                    m_CommandList.Enqueue(new MBReadHeader(currentAudit));
-                    m_CommandList.Enqueue(new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
-                }
+                Enqueue(new MBReadHeader(currentAudit), new MBReadTransaction(currentAudit, AuditLenght.Dequeue()));
             }
             else
             {
@@ -317,7 +321,7 @@ namespace MBComm
 
         public void UPWritePage(UInt16 Address, byte[] data)
         {
-            lock (m_CommandList) { m_CommandList.Enqueue(new UPPageProgram(Address,data)); }
+            Enqueue(new UPPageProgram(Address,data));
         }
         /// <summary>
         /// Chooses the version-write format for the version reported by the last status poll.
@@ -327,10 +331,10 @@ namespace MBComm
             switch (m_version)
             {
                 case MaxikeyVersion.First:
-                    lock (m_CommandList) { m_CommandList.Enqueue(new UPVersionWrite(name)); }
+                    Enqueue(new UPVersionWrite(name));
                     break;
                 case MaxikeyVersion.Second:
-                    lock (m_CommandList) { m_CommandList.Enqueue(new UPExtendedVersionWrite(sysID, name)); }
+                    Enqueue(new UPExtendedVersionWrite(sysID, name));
                     break;
             }
         }
