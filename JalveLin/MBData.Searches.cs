@@ -41,6 +41,7 @@ namespace JalveLin
             }
             catch (Exception ex)
             {
+                fbMizipsuiteConnection.Close();
                 if (ex.GetType().Equals(typeof(FbException)))
                 {
                     MessageBox.Show(ex.Message);

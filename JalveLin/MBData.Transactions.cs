@@ -30,10 +30,6 @@ namespace JalveLin
                     }
                     catch
                     {
-                        if (repType == ReportType.TotalCreditOnKey)
-                        {
-                            j = 0;
-                        }
                     }
                 }
             }

@@ -128,6 +128,9 @@ namespace JalveLin
                             }
                             ba.Set(i, true);
                             ba.Set(i + 0x90, true);
+                            // NUMKEY falls in this range, and is paired with TOTAL_NUMKEY as below.
+                            if (i == (int)EventCodes.NUMKEY)
+                                ba.Set((int)EventCodes.TOTAL_NUMKEY, true);
                         }
                         else if (i == (int)EventCodes.TOTAL_CR || i == (int)EventCodes.TOTAL_NCR)
                         {

@@ -137,7 +137,7 @@ namespace PCom
 	//comando scrittura credito
 	public void WriteKey(Media key, byte par)
 	{
-        WriteKey(key, new WriteParameter());
+        WriteKey(key, new WriteParameter(par));
 	}
 
     //comando scrittura credito (metodo di overload)

@@ -54,6 +54,14 @@ namespace PCom
         }
 
         /// <summary>
+        /// Takes the bits of a parameter byte, the inverse of ToByte.
+        /// </summary>
+        public WriteParameter(byte par)
+        {
+            m_status = new BitArray(new byte[] { par });
+        }
+
+        /// <summary>
         /// BitArray index 0 becomes the least significant bit; for example, AbsoluteCounter plus
         /// Convert3B gives 0x81.
         /// </summary>

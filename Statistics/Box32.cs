@@ -3331,7 +3331,7 @@ namespace Statistics
                     File.Move(myFile, corrDir + Path.GetFileName(destFile));
                     newFile = true;
                 }
-                catch (IOException)
+                catch (IOException) when (File.Exists(corrDir + Path.GetFileName(destFile)))
                 {
                     destFile = Path.GetFileNameWithoutExtension(myFile) + "_" + i + System.IO.Path.GetExtension(myFile);
                     i++;
@@ -3389,6 +3389,7 @@ namespace Statistics
             }
             catch(Exception e)
             {
+                sr.Close();
                 MessageBox.Show(e.Message,"Errore!");
             }
 

@@ -144,6 +144,7 @@ namespace Statistics
             this.chkBorsellino.TabIndex = 21;
             this.chkBorsellino.Text = "Borsellino";
             this.chkBorsellino.UseVisualStyleBackColor = true;
+            this.chkBorsellino.CheckedChanged += new System.EventHandler(this.chkBorsellino_CheckedChanged);
             // 
             // chkSaldo
             // 
@@ -648,6 +649,11 @@ namespace Statistics
         private void chkSaldo_CheckedChanged(object sender, EventArgs e)
         {
             Set(sender, mySelector.Saldo);
+        }
+
+        private void chkBorsellino_CheckedChanged(object sender, EventArgs e)
+        {
+            Set(sender, mySelector.Borsellino);
         }
     }
 }

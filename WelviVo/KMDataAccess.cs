@@ -464,13 +464,19 @@ namespace WelviVo
             query.Append(" and BL=1");
             myCommand.CommandText = query.ToString();
             myFbConnection.Open();
-            FbDataReader myReader = myCommand.ExecuteReader();
-            while (myReader.Read())
+            try
             {
-                result.Enqueue(myReader.GetInt32(0));       // solo keyNumber
+                FbDataReader myReader = myCommand.ExecuteReader();
+                while (myReader.Read())
+                {
+                    result.Enqueue(myReader.GetInt32(0));       // solo keyNumber
+                }
+                myReader.Close();
             }
-            myReader.Close();
-            myFbConnection.Close();
+            finally
+            {
+                myFbConnection.Close();
+            }
             return result;
         }
         /// <summary>

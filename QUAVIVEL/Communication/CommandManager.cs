@@ -746,11 +746,9 @@ namespace QUAVIVEL.Communication
 
         public void Dispose()
         {
-            // Both the port and the instance stay in place, and the static lock object is set to
-            // null. TxCommand would then throw when it locks on it, so the instance must not be
-            // used after Dispose.
+            // Both the port and the instance stay in place; the static lock object that every
+            // instance's TxCommand locks on stays too.
             this.m_serialPort.DataReceived -=new SerialDataReceivedEventHandler(m_serialPort_DataReceived);
-            TxOnSerialPort = null;
             this.m_serialPort.DiscardInBuffer();
             this.m_serialPort.DiscardOutBuffer();
             this.m_serialPort.Close();

@@ -167,7 +167,7 @@ namespace QUAVIVEL.Stat
                 return GetIntFromEva(myReport.DA2[2], myReport.DA2[2], false);
 
             else if (i == 74)
-                return GetIntFromEva(myReport.DA2[2],myReport.DA2[2],false) + GetIntFromEva(myReport.DA2[2],myReport.DA2[2],false);
+                return GetIntFromEva(myReport.DA2[2],myReport.DA2[2],false) + GetIntFromEva(myReport.CA2[2],myReport.CA2[2],false);
 
             else if (i == 75)
                 return GetIntFromEva(myReport.CA3[5],myReport.CA3[5],false);

@@ -88,6 +88,14 @@ namespace QUAVIVEL.Stat
             }
             return res.ToArray();
         }
+
+        /// <summary>
+        /// GetStringS over two readings: the eight characters of a selection name.
+        /// </summary>
+        private string[] GetSelectionNames(int a, int b)
+        {
+            return Array.ConvertAll(GetStringS(a, b, b), s => s.Substring(0, 8));
+        }
         /// <summary>
         /// Returns the value at index i for every reading, in myAudit order.
         /// </summary>
@@ -183,11 +191,10 @@ namespace QUAVIVEL.Stat
 
         private void SetSelNames(XmlElement tab)
         {
-            // S() turns the index into text. The string overload of InsertRow parses it back and
-            // reads that index from each reading.
-            tab.AppendChild(InsertRowAndHeader(Stringhe.NomiSelezioni, 59, Stringhe.Selezione+" 1 ", S(690), STRINGA, "String"));
+            // Each name is two readings, 1021 and 1022 for selection 1, written as text.
+            tab.AppendChild(InsertRowAndHeader(Stringhe.NomiSelezioni, 59, Stringhe.Selezione+" 1 ", GetSelectionNames(1021, 1022), STRINGA, "String"));
             for (int g = 0; g < 59; g++)
-                tab.AppendChild(InsertRow(Stringhe.Selezione + " " + (g + 2).ToString(), S(691 + g), STRINGA, "String"));
+                tab.AppendChild(InsertRow(Stringhe.Selezione + " " + (g + 2).ToString(), GetSelectionNames(1023 + 2 * g, 1024 + 2 * g), STRINGA, "String"));
         }
 
         private void SetKeyPrices3(XmlElement tab)

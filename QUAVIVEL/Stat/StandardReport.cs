@@ -678,7 +678,7 @@ namespace QUAVIVEL.Stat
 		private float PrintBoxSalesCashKey(float startX,  float startY) 
 		{
 			// Section 12 spans the whole width: a label column sized on "linea prezzo 00", then
-			// six equal groups, each split into price and quantity halves.
+			// six equal groups, each split into quantity and price halves.
 			float totalWidth = PrintSurface.Width;
 			float x = startX;
 			float y = startY;
@@ -732,7 +732,7 @@ namespace QUAVIVEL.Stat
 
 			string label;
 			// Exactly ten rows are read, so SelectionNames and every _120 table need at least ten
-			// rows, with price at column 0 and quantity at column 1.
+			// rows, with quantity at column 0 and price at column 1.
 			for( int sel = 1; sel <= 10; sel++ )
 			{
 				if (!string.IsNullOrEmpty(Rpt.SelectionNames[sel-1]) && Rpt.ProgrammingStatus.VMCProtocl == ProgrammingStatus.VMCProtocolType.PriceHolding)
@@ -742,7 +742,7 @@ namespace QUAVIVEL.Stat
 
 				myGraphics.DrawString(label, fntStd, Brushes.Black, x, y);
 				x += x_label_width;
-				// Price cells align on "655.35" and quantity cells on "999999"; a wider value is
+				// Quantity cells align on "655.35" and price cells on "999999"; a wider value is
 				// shifted left instead of being cut.
 				AlignRight(x, y, Rpt._120TabContante[sel-1,0], "655.35");
 				x += colWidth / 2;

@@ -97,6 +97,11 @@ namespace Suite.Tests
             Assert.False(written.IsSet);
             Assert.Equal(1000, BitConverter.ToInt32(KeyFileData(), 9));
             Assert.Contains("code 99", File.ReadAllText(keyFile));
+
+            // The byte form carries its bits: 0x02 is CheckOperatorCodeDisabled.
+            pci.WriteKey(key, (byte)0x02);
+            Assert.True(written.Wait(20000));
+            Assert.Equal(5, BitConverter.ToInt32(KeyFileData(), 9));
         }
 
         public void Dispose()

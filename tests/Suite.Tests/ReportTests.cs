@@ -112,6 +112,10 @@ namespace Suite.Tests
             mb.FilterData(new QueryBuilder(data).GetFilterByCustomerMachine());
             Assert.Equal(3, mb.QueryCountMinIDMaxID());
             Assert.Equal(3, mb.InsertFormattedDataForDetailed(true, ReportType.FullList, 1000));
+            ReportData numKey = Filter(ReportType.FullList);
+            numKey.FtEventType = FilterType.ftSingle;
+            numKey.EventType = new List<EventCodes> { EventCodes.NUMKEY };
+            Assert.Contains(" \"type\" = " + (int)EventCodes.TOTAL_NUMKEY + " ", new QueryBuilder(new ReportData(ReportType.FullList, numKey)).GetFilterByCustomerMachine());
             List<string> rows = new List<string>();
             foreach (DatasetMaxiBox.print_global_data_viewRow row in mb.DsMaxiBox.print_global_data_view)
                 rows.Add(row.machine_code + " " + row.key_number + " " + row.value.ToString("0.00", CultureInfo.InvariantCulture));

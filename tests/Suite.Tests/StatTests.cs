@@ -34,8 +34,37 @@ namespace Suite.Tests
                 Assert.Equal(300, a.S(2));
                 Assert.Equal(2500, a.S(3));
                 Assert.Equal("00042", a._003_CodiceCliente);
+
+                // An EVA5 block (ID1 to EA7) takes the ZIP reading: all selections (74) are the
+                // cashless ones (DA2 field 2) plus the cash ones (CA2 field 2).
+                File.WriteAllLines(aed, Eva.Skip(1).Take(4).Concat(new[] { "DA2*700*3*400*1", "PA1*1*150*COFFEE", "EA7*0*0" }));
+                File.Delete(box);
+                new EvaDtsToBoxConverter(box, aed, "001", "OPERATOR01").Convert();
+                a = new BoxFile(box, aed, false).Data(false).Peek();
+                Assert.Equal(3, a.S(73));
+                Assert.Equal(9, a.S(74));
+
+                // The Excel sheet's selection names are written as text.
+                object excel = Activator.CreateInstance(typeof(BoxFile).Assembly.GetType("QUAVIVEL.Stat.Excel60Report"), new BoxFile(box, aed, false));
+                Assert.Contains("  COFFEE</", ((System.Xml.XmlDocument)Ui.Call(excel, "GetDocument")).OuterXml);
             }
             finally { File.Delete(aed); File.Delete(box); }
+        }
+
+        [Fact]
+        public void PurseBoxOfTheExcelSettingsCountsAgainstTheFieldLimit()
+        {
+            using (Statistics.FormReportExcel32Settings form = new Statistics.FormReportExcel32Settings())
+            {
+                FieldSelector selector = FieldSelector.GetSelector();
+                System.Windows.Forms.CheckBox purse = Ui.Field<System.Windows.Forms.CheckBox>(form, "chkBorsellino");
+                purse.Checked = true;
+                int counter = selector.Counter;
+                purse.Checked = false;
+                Assert.False(selector.Borsellino.Enabled);
+                Assert.Equal(counter - 1, selector.Counter);
+                Assert.Equal((31 - selector.Counter).ToString(), Ui.Field<System.Windows.Forms.ToolStripStatusLabel>(form, "tssCounter").Text);
+            }
         }
 
         static bool Check(string header)
