@@ -50,11 +50,6 @@ namespace QUAVIVEL.Stat
             myAudit = myFileManager.Data(false).ToArray();
         }
 
-        private string S(int i)
-        {
-            return i.ToString();
-        }
-
         /// <summary>
         /// Joins three integer indices into one text value per reading, each read as four ASCII
         /// characters. It is used for firmware and validator or acceptor model names.

@@ -40,12 +40,13 @@ namespace Suite.Tests
                 File.WriteAllLines(aed, Eva.Skip(1).Take(4).Concat(new[] { "DA2*700*3*400*1", "PA1*1*150*COFFEE", "EA7*0*0" }));
                 File.Delete(box);
                 new EvaDtsToBoxConverter(box, aed, "001", "OPERATOR01").Convert();
-                a = new BoxFile(box, aed, false).Data(false).Peek();
+                BoxFile zip = new BoxFile(box, aed, false);
+                a = zip.Data(false).Peek();
                 Assert.Equal(3, a.S(73));
                 Assert.Equal(9, a.S(74));
 
                 // The Excel sheet's selection names are written as text.
-                object excel = Activator.CreateInstance(typeof(BoxFile).Assembly.GetType("QUAVIVEL.Stat.Excel60Report"), new BoxFile(box, aed, false));
+                object excel = Activator.CreateInstance(typeof(BoxFile).Assembly.GetType("QUAVIVEL.Stat.Excel60Report"), zip);
                 Assert.Contains("  COFFEE</", ((System.Xml.XmlDocument)Ui.Call(excel, "GetDocument")).OuterXml);
             }
             finally { File.Delete(aed); File.Delete(box); }
