@@ -713,6 +713,7 @@ namespace JalveLin
                 }
                 catch
                 {
+                    retval = false;
                 }
 
                 // The adapters are set back to the main connection after every audit, including

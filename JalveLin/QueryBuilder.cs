@@ -434,8 +434,8 @@ namespace JalveLin
                     part = " (\"sys_id\" > 119 AND \"sys_id\" < 130) ";
                     break;
                 case NWSystems.NorraRioLoader:
-                    // This range is empty as written, so it matches no rows.
-                    part = " (\"sys_id\" > 90 AND \"sys_id\" < 90) ";
+                    // The NorraRio Loader and Loader Plus system ids, 0x5A and 0x5B.
+                    part = " (\"sys_id\" > 89 AND \"sys_id\" < 92) ";
                     break;
                 case NWSystems.NorraRioCaterlink:
                     part = " (\"sys_id\" = 98) ";

@@ -263,6 +263,7 @@ namespace WelviVo
             }
             catch(System.Exception)
             {
+                dsKeyCard.CLIENTI.RejectChanges();
                 return InsertStatus.GenericError;
             }
         }
@@ -393,8 +394,8 @@ namespace WelviVo
         }
 
         /// <summary>
-        /// The row must exist locally, because the lookup is outside the try. Errors from saving or
-        /// reloading are swallowed.
+        /// The row must exist locally, because the lookup is outside the try. An error from saving or
+        /// reloading discards the pending change and reaches the caller.
         /// </summary>
         public void UpdateUser(int id, int keyNumber, int departmentCode, int customerCode, string surname, string firstName, string phone, string mail, string addres, string notes, int discountLevel)
         {
@@ -416,7 +417,8 @@ namespace WelviVo
             }
             catch
             {
-                // debugger non usato per ora
+                dsKeyCard.UTENTI.RejectChanges();
+                throw;
             }
         }
 
@@ -434,7 +436,8 @@ namespace WelviVo
             }
             catch
             {
-                // debugger non usato per ora
+                // A failed delete is not left pending for the next update to retry.
+                dsKeyCard.UTENTI.RejectChanges();
             }
         }
         /// <summary>

@@ -19,7 +19,8 @@ namespace Suite.Tests
 {
     /// <summary>
     /// MaxiBox reports over a database filled by MBData.MaxiBoxInsertInDB from audits made here:
-    /// customer 12 (machine M00001) sells on keys 101 and 102, customer 13 (M00002) on key 201.
+    /// customer 12 (machine M00001) sells on keys 101 and 102, customer 13 (M00002, a NorraRio
+    /// Loader) on key 201.
     /// </summary>
     public class ReportTests : IDisposable
     {
@@ -42,19 +43,19 @@ namespace Suite.Tests
                 mb.InsertCustomer(12, "Bar Roma", "Via Po 1");
                 mb.InsertCustomer(13, "Bar Sole", "Via Po 2");
                 Queue<MBAudit> audits = new Queue<MBAudit>();
-                audits.Enqueue(Audit(12, "M00001", new DateTime(2025, 4, 2, 9, 0, 0),
+                audits.Enqueue(Audit(12, "M00001", new DateTime(2025, 4, 2, 9, 0, 0), 80,
                     Sale(1, 101, 12, 500, 50, new DateTime(2025, 3, 10, 8, 0, 0)),
                     Sale(2, 101, 12, 450, 60, new DateTime(2025, 3, 11, 12, 30, 0)),
                     Sale(3, 102, 12, 900, 70, new DateTime(2025, 3, 11, 18, 15, 0)),
                     Sale(4, 101, 12, 390, 40, new DateTime(2025, 4, 1, 10, 0, 0))));
-                audits.Enqueue(Audit(13, "M00002", new DateTime(2025, 4, 2, 10, 0, 0),
+                audits.Enqueue(Audit(13, "M00002", new DateTime(2025, 4, 2, 10, 0, 0), 90,
                     Sale(1, 201, 13, 300, 30, new DateTime(2025, 3, 10, 9, 0, 0), 42)));
                 mb.MaxiBoxInsertInDB(audits);
             }));
             return db;
         }
 
-        static MBAudit Audit(ushort customer, string machine, DateTime when, params byte[][] sales)
+        static MBAudit Audit(ushort customer, string machine, DateTime when, byte sysId, params byte[][] sales)
         {
             AuditHeader header = new AuditHeader();
             header.NumberOfTransaction = (ushort)sales.Length;
@@ -62,7 +63,7 @@ namespace Suite.Tests
             header.CustomerCode = customer;
             header.MachineCode = machine;
             header.ReaderCode = "RD0001";
-            header.SysID = 80;
+            header.SysID = sysId;
             return new MBAudit(header, new Queue<byte[]>(sales));
         }
 
@@ -120,6 +121,12 @@ namespace Suite.Tests
             foreach (DatasetMaxiBox.print_global_data_viewRow row in mb.DsMaxiBox.print_global_data_view)
                 rows.Add(row.machine_code + " " + row.key_number + " " + row.value.ToString("0.00", CultureInfo.InvariantCulture));
             Assert.Equal(new[] { "M00001 101 0.50", "M00001 101 0.60", "M00001 102 0.70" }, rows);
+            ReportData loader = Filter(ReportType.FullList);
+            loader.FtMachineType = FilterType.ftSingle;
+            loader.MachineType = NWSystems.NorraRioLoader;
+            MBData loaders = new MBData();
+            loaders.FilterData(new QueryBuilder(new ReportData(ReportType.FullList, loader)).GetFilterByCustomerMachine());
+            Assert.Equal(1, loaders.QueryCountMinIDMaxID());
 
             using (FormQuery form = new FormQuery())
             {
